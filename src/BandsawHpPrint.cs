@@ -335,7 +335,7 @@ namespace Sawhorse
             /// DrawForm draws the header from its own literal with the same text, so a title change
             /// has to be made in both places.
             /// </summary>
-            public const string HeaderText   = "Bandaw Horsepower Calculations";
+            public const string HeaderText   = "Bandsaw Horsepower Calculations";
         }
 
         #endregion
@@ -402,7 +402,7 @@ namespace Sawhorse
             // The header box runs from 0,0 to the margin width and is 30 high, in 16-point Arial.
             // The header and the calculation titles pass false as the last argument, where every
             // field passes true.
-            DrawField("Bandaw Horsepower Calculations", 0, 0, argObj.MarginBounds.Width, 30, 3, 1, Brushes.Black, penObj, fontObj, false);
+            DrawField("Bandsaw Horsepower Calculations", 0, 0, argObj.MarginBounds.Width, 30, 3, 1, Brushes.Black, penObj, fontObj, false);
            
             // The first block starts at x 0 with rowTop 60.
             float colLeft = PrintLayout.HeaderLeft;
