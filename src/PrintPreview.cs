@@ -24,7 +24,7 @@ namespace Sawhorse
         {
             PrintDocument document = new PrintDocument();
             document.BeginPrint += (sender, e) =>
-                document.DefaultPageSettings.Margins = report.GetMargins(e.PrintAction == PrintAction.PrintToPreview);
+                document.DefaultPageSettings.Margins = report.GetMargins(document.PrintController.IsPreview);
             document.PrintPage += (sender, e) => report.DrawForm(e);
             return document;
         }

@@ -8,6 +8,7 @@ namespace Sawhorse.Tests
     /// <summary>
     /// Saving, listing, looking up and deleting calculations in the database.
     /// </summary>
+    [Trait("Category", "Database")]
     public class CalculationStoreTests
     {
         public CalculationStoreTests()
