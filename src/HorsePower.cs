@@ -19,6 +19,8 @@ namespace Sawhorse
                 cboSpecies.DisplayMember = displayMember;
                 cboSpecies.ValueMember = valueMember;
                 cboSpecies.DataSource = model.Species.OrderBy(species => species.Name).ToList();
+                // Nothing is chosen until the calculation's own wood type or the user picks one.
+                cboSpecies.SelectedIndex = -1;
             }
         }
     }
