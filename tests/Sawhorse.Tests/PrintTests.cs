@@ -5,18 +5,46 @@ using Xunit;
 namespace Sawhorse.Tests
 {
     /// <summary>
-    /// The reports as the print preview draws them: each calculation added shows on the page.
+    /// The reports as the print preview shows and prints them: each calculation added shows on
+    /// the page.
     /// </summary>
     public class PrintTests
     {
-        private static Bitmap Preview(FormBase report)
+        /// <summary>
+        /// Prints onto a picture of the page, as a printer would print it.
+        /// </summary>
+        private class PicturePrintController : PrintController
+        {
+            public Bitmap Page = new Bitmap(850, 1100);
+
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                Graphics graphics = Graphics.FromImage(Page);
+                graphics.Clear(Color.White);
+                return graphics;
+            }
+        }
+
+        private static Bitmap[] Pages(FormBase report)
         {
             PrintDocument document = new PrintPreview().CreateDocument(report);
-            PreviewPrintController controller = new PreviewPrintController();
-            document.PrintController = controller;
+            PreviewPrintController preview = new PreviewPrintController();
+            document.PrintController = preview;
             document.Print();
             Assert.Equal(100, document.DefaultPageSettings.Margins.Left);
-            return new Bitmap(controller.GetPreviewPageInfo()[0].Image);
+            PicturePrintController printer = new PicturePrintController();
+            document.PrintController = printer;
+            document.Print();
+            Assert.Equal(90, document.DefaultPageSettings.Margins.Left);
+            return new[] { new Bitmap(preview.GetPreviewPageInfo()[0].Image), printer.Page };
+        }
+
+        private static void AssertDiffer(FormBase first, FormBase second)
+        {
+            Bitmap[] firstPages = Pages(first);
+            Bitmap[] secondPages = Pages(second);
+            Assert.False(Same(firstPages[0], secondPages[0]));
+            Assert.False(Same(firstPages[1], secondPages[1]));
         }
 
         private static bool Same(Bitmap first, Bitmap second)
@@ -40,9 +68,8 @@ namespace Sawhorse.Tests
             otherValue.AddCircularSawHorsePower(TestDatabase.Circular());
             otherValue.AddCircularSawHorsePower(TestDatabase.Circular(40F));
 
-            Bitmap page = Preview(two);
-            Assert.False(Same(Preview(one), page));
-            Assert.False(Same(Preview(otherValue), page));
+            AssertDiffer(one, two);
+            AssertDiffer(otherValue, two);
         }
 
         [Fact]
@@ -59,9 +86,8 @@ namespace Sawhorse.Tests
             otherValue.AddBandSawHorsePower(TestDatabase.Band());
             otherValue.AddBandSawHorsePower(other);
 
-            Bitmap page = Preview(two);
-            Assert.False(Same(Preview(one), page));
-            Assert.False(Same(Preview(otherValue), page));
+            AssertDiffer(one, two);
+            AssertDiffer(otherValue, two);
         }
     }
 }
