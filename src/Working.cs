@@ -24,6 +24,16 @@ namespace Sawhorse
             this.Refresh();
         }
 
+        /// <summary>
+        /// The notice runs on a thread of its own with no message loop, so each refresh also
+        /// handles that thread's waiting window messages; without them Mono never shows it.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            Application.DoEvents();
+        }
+
         private void InitializeComponent()
         {
             this.lblMessage = new System.Windows.Forms.Label();
