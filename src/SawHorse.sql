@@ -142,12 +142,12 @@ INSERT INTO Formulas (Formula1, CircularSaw, BandSaw, CircularOrder, BandOrder) 
     ('HP = DC x K x F x SE / 144', 0, 1, NULL, 5);
 
 INSERT INTO Glossaries (Entry) VALUES
-    ('Bite: the depth each tooth cuts into the wood, the feed per tooth.'),
-    ('Gullet: the space ahead of each tooth that carries the sawdust out of the cut.'),
-    ('Gullet feed index: the share of the gullet that the sawdust of one bite fills.'),
-    ('Kerf: the width of the cut the teeth make.'),
-    ('Plate: the body of the saw blade that carries the teeth.'),
-    ('Rim speed: the speed of the teeth through the wood, in feet per minute.'),
-    ('Side clearance: how far the teeth reach beyond each side of the plate.'),
-    ('Specific cutting energy: the power needed to remove one cubic foot of wood a minute.'),
-    ('Specific gravity: the density of the wood compared with that of water.');
+    ('Bite: feed per tooth (in)'),
+    ('Gullet: the space that carries the sawdust'),
+    ('Gullet feed index: share of the gullet filled'),
+    ('Kerf: width of the cut (in)'),
+    ('Plate: the body of the saw blade'),
+    ('Rim speed: speed of the teeth (fpm)'),
+    ('Side clearance: tooth reach past the plate'),
+    ('Specific cutting energy: power per volume cut'),
+    ('Specific gravity: density relative to water');
