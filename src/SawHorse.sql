@@ -80,27 +80,9 @@ INSERT INTO Species (Name, SpecificGravity, SpecificCuttingEnergy) VALUES
     ('White Oak', 0.60, 14.0),
     ('Yellow-Poplar', 0.40, 9.5);
 
-INSERT INTO SpecificGravities (Type, Value) VALUES
-    ('Eastern White Pine', 0.34),
-    ('Ponderosa Pine', 0.38),
-    ('Yellow-Poplar', 0.40),
-    ('Douglas-fir', 0.45),
-    ('Loblolly Pine', 0.47),
-    ('Red Maple', 0.49),
-    ('Northern Red Oak', 0.56),
-    ('Sugar Maple', 0.56),
-    ('White Oak', 0.60);
-
-INSERT INTO SpecificCuttingEnergies (Type, Value) VALUES
-    ('Eastern White Pine', 8.0),
-    ('Ponderosa Pine', 9.0),
-    ('Yellow-Poplar', 9.5),
-    ('Douglas-fir', 10.5),
-    ('Loblolly Pine', 11.0),
-    ('Red Maple', 11.5),
-    ('Northern Red Oak', 13.0),
-    ('Sugar Maple', 13.0),
-    ('White Oak', 14.0);
+-- The reference tables of both figures list the species in order of density.
+INSERT INTO SpecificGravities (Type, Value) SELECT Name, SpecificGravity FROM Species ORDER BY SpecificGravity, Name;
+INSERT INTO SpecificCuttingEnergies (Type, Value) SELECT Name, SpecificCuttingEnergy FROM Species ORDER BY SpecificGravity, Name;
 
 -- Kerf width factor = tip kerf / 0.34375 in, as the circular saw horsepower uses it.
 INSERT INTO KerfWidthFactors (TipKerf, Factor) VALUES
