@@ -699,6 +699,7 @@ namespace Sawhorse
             this.datCircularSawCalculations.Location = new System.Drawing.Point(12, 169);
             this.datCircularSawCalculations.MultiSelect = false;
             this.datCircularSawCalculations.Name = "datCircularSawCalculations";
+            this.datCircularSawCalculations.ReadOnly = true;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

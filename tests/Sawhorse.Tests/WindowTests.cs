@@ -108,7 +108,7 @@ namespace Sawhorse.Tests
             Assert.Equal(13.125, list.Single().HorsePower, 3);
         }
 
-        private static void CheckList(Form form, string gridName, string handlerName, Func<int> printCount)
+        private static void CheckList(Form form, string gridName, Func<int> printCount)
         {
             form.Show();
             DataGridView grid = Find<DataGridView>(form, gridName);
@@ -118,14 +118,22 @@ namespace Sawhorse.Tests
             grid.CurrentCell = grid.Rows[2].Cells["clmEntryDate"];
             Assert.Equal("3", Find<TextBox>(form, "txtID").Text);
 
-            // At most four rows are ticked for print; unticking still works.
-            MethodInfo click = form.GetType().GetMethod(handlerName, BindingFlags.NonPublic | BindingFlags.Instance);
+            // At most four rows are ticked for print; unticking still works. Each click takes a
+            // mouse click's path: the cell's own click, then the form's handler.
+            MethodInfo contentClick = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
             int printColumn = grid.Columns["clmPrint"].Index;
+            Action<int> click = row =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[printColumn];
+                contentClick.Invoke(grid, new object[] { new DataGridViewCellEventArgs(printColumn, row) });
+            };
             for (int row = 0; row < 5; row++)
-                click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(printColumn, row) });
+                click(row);
+            grid.EndEdit();
             Assert.Equal(4, printCount());
             Assert.False((bool)grid.Rows[4].Cells[printColumn].Value);
-            click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(printColumn, 0) });
+            click(0);
+            grid.EndEdit();
             Assert.Equal(3, printCount());
             form.Close();
         }
@@ -140,7 +148,7 @@ namespace Sawhorse.Tests
                 calc.Save();
             }
             using (CircularSawCalculations form = new CircularSawCalculations())
-                CheckList(form, "datCircularSawCalculations", "datCircularSawCalculations_CellContentClick",
+                CheckList(form, "datCircularSawCalculations",
                     () => ((CircularSawHorsePowerList)((DataGridView)form.Controls.Find("datCircularSawCalculations", true)[0]).DataSource).PrintCount());
         }
 
@@ -154,7 +162,7 @@ namespace Sawhorse.Tests
                 calc.Save();
             }
             using (BandsawCalculations form = new BandsawCalculations())
-                CheckList(form, "datBandSawCalculations", "datBandSawCalculations_CellContentClick",
+                CheckList(form, "datBandSawCalculations",
                     () => ((BandSawHorsePowerList)((DataGridView)form.Controls.Find("datBandSawCalculations", true)[0]).DataSource).PrintCount());
         }
 
