@@ -1,6 +1,6 @@
 /*
- * Rotates advertising images in a PictureBox on a background task and opens a clicked image's web
- * link. StartAdds launches RunAdds with a new cancellation token, and StopAdds cancels that token.
+ * Rotates advertising images in a PictureBox from a background task, which sets the box through
+ * the window's own thread, and opens a clicked image's web link. StartAdds launches RunAdds with a new cancellation token, and StopAdds cancels that token.
  * DisplayAdd reads the link that RunAdds last stored in the box's Tag.
  */
 using System.Threading;
@@ -95,17 +95,21 @@ namespace Sawhorse
                     if (intAdvertiser >= showImages.Count)
                         intAdvertiser = 0;
 
-                    picBox.Image = null;
-                    picBox.Image = showImages[intAdvertiser].Picture;
-                    picBox.Tag = showImages[intAdvertiser].URLLink;
+                    // The box belongs to the window's thread, so each change is made there.
+                    picBox.Invoke((MethodInvoker)delegate
+                    {
+                        picBox.Image = null;
+                        picBox.Image = showImages[intAdvertiser].Picture;
+                        picBox.Tag = showImages[intAdvertiser].URLLink;
+                    });
 
                     Thread.Sleep(showImages[intAdvertiser].MilliSeconds);
 
                     if (panel == 2)
                     {
-                        picBox.Image = blankImage.Picture;
+                        picBox.Invoke((MethodInvoker)delegate { picBox.Image = blankImage.Picture; });
                         Thread.Sleep(10000);
-                        picBox.Image = null;
+                        picBox.Invoke((MethodInvoker)delegate { picBox.Image = null; });
                         Thread.Sleep(1000);
                     }
 

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -24,18 +25,45 @@ namespace Sawhorse.Tests
             Assert.False(new AddImages().LoadImages(1));
         }
 
+        /// <summary>
+        /// Handles the test thread's window messages for the given time, as the program's own
+        /// message loop does.
+        /// </summary>
+        private static void Pump(int milliseconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         [Fact]
         public void Banner_ShowsAnAdWithItsLinkAfterTenSeconds()
         {
-            using (PictureBox banner = new PictureBox { Tag = "" })
+            // The banner is shown in a window, which only its own thread may change.
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
             {
-                Adds.StartAdds(banner);
-                Thread.Sleep(9000);
-                Assert.Null(banner.Image);
-                Thread.Sleep(2500);
-                Adds.StopAdds();
-                Assert.NotNull(banner.Image);
-                Assert.StartsWith("https://example.com/sawhorse/ad", (string)banner.Tag);
+                using (Form form = new Form())
+                using (PictureBox banner = new PictureBox { Tag = "" })
+                {
+                    form.Controls.Add(banner);
+                    form.Show();
+                    Adds.StartAdds(banner);
+                    Pump(9000);
+                    Assert.Null(banner.Image);
+                    Pump(2500);
+                    Adds.StopAdds();
+                    Assert.NotNull(banner.Image);
+                    Assert.StartsWith("https://example.com/sawhorse/ad", (string)banner.Tag);
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = check;
             }
         }
     }
