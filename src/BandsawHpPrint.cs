@@ -417,7 +417,8 @@ namespace Sawhorse
                 string  noteText;
 
                 // The title font is set again on every pass, because the previous pass ended by
-                // switching to the 9-point note font.
+                // switching to the 9-point note font. Each font is disposed before the next.
+                fontObj.Dispose();
                 fontObj = new Font("Arial", 13.0F, FontStyle.Regular, GraphicsUnit.Point);
 
                 c = c + 1;
@@ -432,6 +433,7 @@ namespace Sawhorse
                 // value, each with its left edge shifted by colLeft and its width, plus the row's
                 // top and bottom shifted by rowTop. For example, wheel diameter in the second
                 // block puts its caption at x 340 and its value at x 480, both at y 60 to 82.
+                fontObj.Dispose();
                 fontObj = new Font("Arial", 10.0F, FontStyle.Regular, GraphicsUnit.Point);
 
                 //Band Wheel Diameter
@@ -477,6 +479,7 @@ namespace Sawhorse
                 DrawField(PrintFields.GulletFeedIndex.Caption, calc.GulletFeedIndex.ToString(), colLeft + PrintFields.GulletFeedIndex.CaptionLeft, PrintFields.GulletFeedIndex.CaptionWidth, colLeft + PrintFields.GulletFeedIndex.ValueLeft, PrintFields.GulletFeedIndex.ValueWidth, rowTop + PrintFields.GulletFeedIndex.Top, rowTop + PrintFields.GulletFeedIndex.Bottom, PrintLayout.Padding, 3, Brushes.Black, penObj, fontObj, true);
 
                 //Note
+                fontObj.Dispose();
                 fontObj = new Font("Arial", 9.0F, FontStyle.Regular, GraphicsUnit.Point);
 
                 // noteTextHeight is passed to WrapString by reference, starting at 1.
@@ -504,6 +507,8 @@ namespace Sawhorse
                     rowTop += PrintLayout.RowSpacing;
                 }
             }
+            fontObj.Dispose();
+            penObj.Dispose();
         }
 
         /// <summary>

@@ -481,7 +481,8 @@ namespace Sawhorse
                 string  noteText;
 
                 // The title font is reset to 13-point on each pass, since the previous block's
-                // last assignment was the 9-point note font.
+                // last assignment was the 9-point note font. Each font is disposed before the next.
+                fontObj.Dispose();
                 fontObj = new Font("Arial", 13.0F, FontStyle.Regular, GraphicsUnit.Point);
 
                 count = count + 1;
@@ -494,6 +495,7 @@ namespace Sawhorse
                     rowTop, 3, 3, Brushes.Black,
                     penObj, fontObj, false);
                 // Every heading box and value box below uses 10-point Arial.
+                fontObj.Dispose();
                 fontObj = new Font("Arial", 10.0F, FontStyle.Regular, GraphicsUnit.Point);
 
                 // Diameter
@@ -766,6 +768,7 @@ namespace Sawhorse
                     fontObj, PrintFields.Note.Heading.Right - 2 * PrintLayout.Padding, ref noteTextHeight);
                 // From here on, the 9-point font draws the note. Swapping these two statements
                 // would change which font WrapString measures with.
+                fontObj.Dispose();
                 fontObj = new Font("Arial", 9.0F, FontStyle.Regular, GraphicsUnit.Point);
                 // The note box runs from colLeft to colLeft + 300 and from rowTop + 330 to rowTop
                 // + 418. It passes 0 as the integer argument, where the fields pass 3.
@@ -789,6 +792,8 @@ namespace Sawhorse
                     rowTop += PrintLayout.RowSpacing;
                 }
             }
+            fontObj.Dispose();
+            penObj.Dispose();
         }
 
         /// <summary>

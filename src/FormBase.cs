@@ -117,13 +117,14 @@ namespace Sawhorse {
                     sngLineHeight = Convert.ToSingle((objRectangle.Height - objRectangle.Top) / arrString.Length);
                     for (int i = 0; i < arrString.Length; i++) {
                         // Each line recurses as a single-line string, its top stepped down by i
-                        // line heights. Every line gets the same bottom, the original bottom minus
-                        // (lines - 2) line heights. Trim also removes the \r left behind when CRLF
-                        // text, such as WrapString output, is split on \n.
+                        // line heights and its bottom raised by one line height for each line
+                        // below it, so bottom and centre codes keep the lines one height apart.
+                        // Trim also removes the \r left behind when CRLF text, such as WrapString
+                        // output, is split on \n.
                         DrawString(arrString[i].Trim(), sngLeft,
                             Convert.ToSingle(sngTop + sngLineHeight * i),
                             sngRight,
-                            Convert.ToSingle(sngBottom - sngLineHeight * (max - 1)),
+                            Convert.ToSingle(sngBottom - sngLineHeight * (max - i)),
                             intAlign, objBrush, objFont);
                     }
                 } else {
@@ -138,13 +139,13 @@ namespace Sawhorse {
                 }
             }
             catch(Exception objException) {
-                MessageBox.Show(objException.InnerException.ToString());
+                MessageBox.Show((objException.InnerException ?? objException).ToString());
             }
         }
 
         protected void DrawLine(Pen objPen, float sngX1, float sngY1, float sngX2, float sngY2) {
-            argObj.Graphics.DrawLine(objPen, argObj.MarginBounds.Left + sngX1, argObj.MarginBounds.Top + sngY1, sngX2,
-                                    sngY2);
+            argObj.Graphics.DrawLine(objPen, argObj.MarginBounds.Left + sngX1, argObj.MarginBounds.Top + sngY1,
+                                    argObj.MarginBounds.Left + sngX2, argObj.MarginBounds.Top + sngY2);
         }
 
         /// <summary>
@@ -170,6 +171,7 @@ namespace Sawhorse {
                     Region[] objRegions = argObj.Graphics.MeasureCharacterRanges(strString, objFont, objRectangle,
                                                                                 objFormat);
                     objRectangle = objRegions[0].GetBounds(argObj.Graphics);
+                    objRegions[0].Dispose();
                     return objRectangle;
                 }
                 catch {
@@ -249,7 +251,7 @@ namespace Sawhorse {
         /// that already fits is returned whole. Otherwise it scans characters, remembering the last
         /// space, and measures each growing prefix. A carriage return ends the line at that point,
         /// while a prefix wider than sngWrapWidth ends it at the last space seen and drops that
-        /// space.
+        /// space, or, with no space seen, before the character that made it too wide.
         /// </summary>
         private string ClipString(string strString, ref string strRemString, Font objFont, float sngWrapWidth,
                                 ref int intLineCount) {
@@ -267,9 +269,10 @@ namespace Sawhorse {
                     SizeF sizeTemp = argObj.Graphics.MeasureString(strString, objFont);
                     graphicsObj = argObj.Graphics;
                     if (sizeTemp.Width > sngWrapWidth) { //                            Line might wrap
-                        // The scan stops at the last index of the trimmed length, and the
-                        // remainder lengths below are computed from this same limit.
-                        intLenTestString = strString.Trim().Length - 1;
+                        // The scan stops at the last index of the string, so the last prefix
+                        // measured is the whole string, and the remainder lengths below are
+                        // computed from this same limit.
+                        intLenTestString = strString.Length - 1;
                         intTestSpace = 0;
                         while(intTestSpace <= intLenTestString) {
                             intLoc2 = 0;
@@ -296,9 +299,15 @@ namespace Sawhorse {
                                 // For example, with "the quick fox", if the width is first
                                 // exceeded while measuring "the quick f", the break falls at the
                                 // space at index 9: "the quick" is returned and "fox" is left
-                                // over.
-                                strReturn = strString.Substring(0, intLastSpace);
-                                strRemString = strString.Substring(intLastSpace + 1, intLenTestString - intLastSpace);
+                                // over. With no space seen yet, the word is broken before the
+                                // character that made it too wide.
+                                if (intLastSpace == 0) {
+                                    strReturn = strString.Substring(0, intTestSpace);
+                                    strRemString = strString.Substring(intTestSpace);
+                                } else {
+                                    strReturn = strString.Substring(0, intLastSpace);
+                                    strRemString = strString.Substring(intLastSpace + 1, intLenTestString - intLastSpace);
+                                }
                                 intLineCount = intLineCount + 1;
                                 break;
                             }
@@ -315,7 +324,7 @@ namespace Sawhorse {
                     }
                 }
                 catch(Exception objException) {
-                    MessageBox.Show(objException.InnerException.ToString());
+                    MessageBox.Show((objException.InnerException ?? objException).ToString());
                 }
             }
 

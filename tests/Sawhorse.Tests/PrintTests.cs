@@ -89,5 +89,29 @@ namespace Sawhorse.Tests
             AssertDiffer(one, two);
             AssertDiffer(otherValue, two);
         }
+
+        [Fact]
+        public void Reports_KeepEveryCharacterOfAWrappedNote()
+        {
+            // A first word wider than the note box.
+            string link = "/sawmill/blades/carbide-tipped-48in-36t-specification-sheet.pdf";
+            CircularSawHpPrint first = new CircularSawHpPrint();
+            first.AddCircularSawHorsePower(TestDatabase.Circular(48F, "https://example.com" + link));
+            CircularSawHpPrint second = new CircularSawHpPrint();
+            second.AddCircularSawHorsePower(TestDatabase.Circular(48F, "https://example.net" + link));
+            AssertDiffer(first, second);
+
+            // A line that starts with spaces after a line break.
+            string lines = "Headrig.\r\n  Check the feed with a sharper blade and the new guides on Monday ";
+            BandSawHorsePower end = TestDatabase.Band();
+            end.Note = lines + "END";
+            BandSawHorsePower ene = TestDatabase.Band();
+            ene.Note = lines + "ENE";
+            BandsawHpPrint endReport = new BandsawHpPrint();
+            endReport.AddBandSawHorsePower(end);
+            BandsawHpPrint eneReport = new BandsawHpPrint();
+            eneReport.AddBandSawHorsePower(ene);
+            AssertDiffer(endReport, eneReport);
+        }
     }
 }
