@@ -257,17 +257,19 @@ namespace Sawhorse
         {
             bool success = false;
 
-            SawHorseEntities sawHorseDB = new SawHorseEntities();
-            BandsawCalculation deleteCalc = sawHorseDB.BandsawCalculations.First(sawCalc =>
-                sawCalc.ID == id);
-
-            if (deleteCalc.ID == id)
+            using (SawHorseEntities sawHorseDB = new SawHorseEntities())
             {
-                sawHorseDB.BandsawCalculations.Remove(deleteCalc);
+                BandsawCalculation deleteCalc = sawHorseDB.BandsawCalculations.First(sawCalc =>
+                    sawCalc.ID == id);
 
-                int result = sawHorseDB.SaveChanges();
+                if (deleteCalc.ID == id)
+                {
+                    sawHorseDB.BandsawCalculations.Remove(deleteCalc);
 
-                success = (!result.Equals(0));
+                    int result = sawHorseDB.SaveChanges();
+
+                    success = (!result.Equals(0));
+                }
             }
 
             return success;
@@ -299,12 +301,13 @@ namespace Sawhorse
         {
             bool exisits = false;
 
-            SawHorseEntities sawHorseDB = new SawHorseEntities();
-
-            if (!sawHorseDB.BandsawCalculations.Where(bsCalc => bsCalc.ID ==
-                id).Count().Equals(0))
+            using (SawHorseEntities sawHorseDB = new SawHorseEntities())
             {
-                exisits = true;
+                if (!sawHorseDB.BandsawCalculations.Where(bsCalc => bsCalc.ID ==
+                    id).Count().Equals(0))
+                {
+                    exisits = true;
+                }
             }
 
             return exisits;

@@ -19,18 +19,19 @@ namespace Sawhorse
         /// </summary>
         public void LoadBandSawCalulationsDB()
         {
-            SawHorseEntities sawHorse = new SawHorseEntities();
-
-            var bandSawCalcQuery =
-                from sawCalc in sawHorse.BandsawCalculations
-                orderby sawCalc.EntryDate descending, sawCalc.ID descending
-                select sawCalc;
-
-            foreach (var sawCalc in bandSawCalcQuery)
+            using (SawHorseEntities sawHorse = new SawHorseEntities())
             {
-                BandSawHorsePower bandSawCalc = new BandSawHorsePower(sawCalc);
+                var bandSawCalcQuery =
+                    from sawCalc in sawHorse.BandsawCalculations
+                    orderby sawCalc.EntryDate descending, sawCalc.ID descending
+                    select sawCalc;
 
-                Add(bandSawCalc);
+                foreach (var sawCalc in bandSawCalcQuery)
+                {
+                    BandSawHorsePower bandSawCalc = new BandSawHorsePower(sawCalc);
+
+                    Add(bandSawCalc);
+                }
             }
         }
 

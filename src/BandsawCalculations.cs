@@ -52,17 +52,18 @@ namespace Sawhorse {
         }
 
         /// <summary>
-        /// Runs only when txtID holds a number, so nothing happens until a row has been entered.
+        /// Runs only when txtID holds a number and the grid has a current row, so nothing happens
+        /// until a row has been entered, or after the last row is deleted.
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e) {
             int Id = 0;
             int index = 0;
             //Edits current band sawhorse
-            if (int.TryParse(txtID.Text, out Id)) {
+            if (int.TryParse(txtID.Text, out Id) && datBandSawCalculations.CurrentRow != null) {
                 //Opens Edit form for selected band sawhorse
                 using (BandSawCalculator calculator = new BandSawCalculator()) {
                     // The row position is saved before the reload so the same position can be
-                    // selected again afterwards; this goes by position, not by ID.
+                    // made current again afterwards; this goes by position, not by ID.
                     index = datBandSawCalculations.CurrentRow.Index;
                     // The list is reloaded only when the calculator reports a change.
                     if (calculator.EditBandSawCalculation(bandsawHPList.BandSawHorsePowerByID(Id))) {
@@ -74,7 +75,7 @@ namespace Sawhorse {
                         } catch { }
                     }
                     // Runs whether or not the edit was saved.
-                    datBandSawCalculations.Rows[index].Selected = true;
+                    datBandSawCalculations.CurrentCell = datBandSawCalculations.Rows[index].Cells[datBandSawCalculations.CurrentCell.ColumnIndex];
                 }
             }
         }
@@ -158,8 +159,8 @@ namespace Sawhorse {
         private void btnNew_Click(object sender, EventArgs e) {
             try {
                 //Shows empty form to add new band sawhorse from scratch
-                BandSawCalculator newBsCalculation = new BandSawCalculator();
-                newBsCalculation.AddBandSawCalculation();
+                using (BandSawCalculator newBsCalculation = new BandSawCalculator())
+                    newBsCalculation.AddBandSawCalculation();
                 bandsawHPList = new BandSawHorsePowerList();
                 bandsawHPList.LoadBandSawCalulationsDB();
                 datBandSawCalculations.DataSource = bandsawHPList;

@@ -98,12 +98,13 @@ namespace Sawhorse
         {
             int id;
             int selectedIndex;
-            if (int.TryParse(txtID.Text, out id))
+            // With no current row, as after the last record is deleted, Edit does nothing.
+            if (int.TryParse(txtID.Text, out id) && datCircularSawCalculations.CurrentRow != null)
                 using (Sawhorse.CircularSawCalculator sawCalcEdit = new Sawhorse.CircularSawCalculator())
                 {
                     // The row index is saved before the dialog opens so the same position can be
-                    // reselected after the list is rebuilt. For example, editing the third row
-                    // reselects row index 2 in the reloaded grid.
+                    // made current again after the list is rebuilt. For example, editing the third
+                    // row makes row index 2 current in the reloaded grid, and its details show.
                     selectedIndex = datCircularSawCalculations.CurrentRow.Index;
                     if (sawCalcEdit.EditSawCalculation(sawHPList.CircularSawHorsePowerByID(id)))
                     {
@@ -116,7 +117,7 @@ namespace Sawhorse
                         catch { }
                     }
                     // Runs whether or not the edit returned true.
-                    datCircularSawCalculations.Rows[selectedIndex].Selected = true;
+                    datCircularSawCalculations.CurrentCell = datCircularSawCalculations.Rows[selectedIndex].Cells[datCircularSawCalculations.CurrentCell.ColumnIndex];
                 }
         }
 
@@ -124,9 +125,9 @@ namespace Sawhorse
         {
             try
             {
-                CircularSawCalculator sawCalcNew = new CircularSawCalculator();
                 // Unlike Add and Edit, the list is reloaded whatever AddSawCalculation returns.
-                sawCalcNew.AddSawCalculation();
+                using (CircularSawCalculator sawCalcNew = new CircularSawCalculator())
+                    sawCalcNew.AddSawCalculation();
                 sawHPList = new CircularSawHorsePowerList();
                 sawHPList.LoadSawCalulationsDB();
                 datCircularSawCalculations.DataSource = sawHPList;

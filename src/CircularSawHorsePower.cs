@@ -242,17 +242,19 @@ namespace Sawhorse
         public override bool Delete(int id)
         {
             bool result = false;
-            SawHorseEntities CircularSawDB_CE = new SawHorseEntities();
-            // If no row has this ID, First throws InvalidOperationException instead of the method
-            // returning false.
-            SawCalculation sawCalc = CircularSawDB_CE.SawCalculations.Where(sawCalc_ => sawCalc_.ID == id).First();
-            if (sawCalc.ID == id)
+            using (SawHorseEntities CircularSawDB_CE = new SawHorseEntities())
             {
-                CircularSawDB_CE.SawCalculations.Remove(sawCalc);
-                int stateEntryCount = CircularSawDB_CE.SaveChanges();
-                // SaveChanges returns the number of state entries written, so any nonzero count
-                // means the row was removed.
-                result = !stateEntryCount.Equals(0);
+                // If no row has this ID, First throws InvalidOperationException instead of the
+                // method returning false.
+                SawCalculation sawCalc = CircularSawDB_CE.SawCalculations.Where(sawCalc_ => sawCalc_.ID == id).First();
+                if (sawCalc.ID == id)
+                {
+                    CircularSawDB_CE.SawCalculations.Remove(sawCalc);
+                    int stateEntryCount = CircularSawDB_CE.SaveChanges();
+                    // SaveChanges returns the number of state entries written, so any nonzero
+                    // count means the row was removed.
+                    result = !stateEntryCount.Equals(0);
+                }
             }
             return result;
         }
@@ -287,12 +289,14 @@ namespace Sawhorse
         public override bool IdExists(int id)
         {
             bool result = false;
-            SawHorseEntities CircularSawDB_CE = new SawHorseEntities();
-            // Counts matching rows in the database without loading them, and a count of 0 leaves
-            // result false.
-            if (!CircularSawDB_CE.SawCalculations.Where(csCalc => csCalc.ID == id).Count().Equals(0))
+            using (SawHorseEntities CircularSawDB_CE = new SawHorseEntities())
             {
-                result = true;
+                // Counts matching rows in the database without loading them, and a count of 0
+                // leaves result false.
+                if (!CircularSawDB_CE.SawCalculations.Where(csCalc => csCalc.ID == id).Count().Equals(0))
+                {
+                    result = true;
+                }
             }
             return result;
         }

@@ -4,8 +4,8 @@
  * turns every public property of each row into elements of one record, and writes the text as
  * UTF-8 to a file, by default a fixed autobackup file under the user's documents folder. Restore
  * reads such a file back, builds each record from its XML node and saves it. From the autobackup
- * the records are added to the current rows; from a chosen file all calculations are deleted
- * first. Failures in the public backup and restore paths are swallowed and show only as a false
+ * the records are added to the current rows; from a chosen file that reads as XML all calculations
+ * are deleted first. Failures in the public backup and restore paths are swallowed and show only as a false
  * result.
  */
 using System;
@@ -108,6 +108,9 @@ namespace Sawhorse {
         public static bool Restore(string filePath, string fileName, bool clearIDs) {
             bool blnReturn = false;
             try {
+                // The chosen file is read and parsed before anything is deleted, so a missing file
+                // or malformed XML throws here and the current calculations stay.
+                new XmlDocument { XmlResolver = null }.LoadXml(ReadXml(filePath, fileName));
                 // Both tables are emptied first, which also reseeds their IDs, so the chosen file
                 // replaces the current data instead of merging with it; the count check below then
                 // finds zero unless the delete failed.

@@ -60,6 +60,18 @@ namespace Sawhorse.Tests
         }
 
         [Fact]
+        public void ChosenFile_RestoreFromAMissingOrBrokenFileKeepsTheCalculations()
+        {
+            TestDatabase.Circular().Save();
+            File.WriteAllText(Path.Combine(Database.DefaultDir(), "broken.dbx"), "<SawHorsePower><CircularSawHorsePower>");
+
+            Assert.False(Database.Restore(Database.DefaultDir(), "missing.dbx", false));
+            Assert.False(Database.Restore(Database.DefaultDir(), "broken.dbx", false));
+
+            Assert.Equal(new[] { 1 }, CircularIds());
+        }
+
+        [Fact]
         public void Backup_OfAnEmptyDatabaseFailsAndWritesNothing()
         {
             Assert.False(Database.Backup(Database.DefaultDir(), "empty.dbx"));

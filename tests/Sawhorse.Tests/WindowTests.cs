@@ -166,6 +166,53 @@ namespace Sawhorse.Tests
                     () => ((BandSawHorsePowerList)((DataGridView)form.Controls.Find("datBandSawCalculations", true)[0]).DataSource).PrintCount());
         }
 
+        /// <summary>
+        /// Edits the second row, then deletes every row through the grid's menu and presses Edit.
+        /// </summary>
+        private static void EditThenDeleteAll(Form form, string gridName)
+        {
+            form.Show();
+            DataGridView grid = Find<DataGridView>(form, gridName);
+            Button edit = Find<Button>(form, "btnEdit");
+            grid.CurrentCell = grid.Rows[1].Cells["clmEntryDate"];
+            RunCalculator(() => { edit.PerformClick(); return true; }, calculator =>
+            {
+                Enter(calculator, "txtFeedRate", "110");
+                Find<Button>(calculator, "btnSave").PerformClick();
+            });
+            // The edited row stays the current one, and the details show it.
+            Assert.Equal(1, grid.CurrentRow.Index);
+            Assert.Equal(grid.Rows[1].Cells["clmID"].Value.ToString(), Find<TextBox>(form, "txtID").Text);
+
+            ToolStripMenuItem delete = (ToolStripMenuItem)form.GetType()
+                .GetField("mnuItemDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            while (grid.Rows.Count > 0)
+                RunCalculator(() => { delete.PerformClick(); return true; }, box => box.DialogResult = DialogResult.Yes);
+            // The details still hold the last deleted row's ID; Edit then does nothing.
+            Assert.NotEqual("", Find<TextBox>(form, "txtID").Text);
+            edit.PerformClick();
+            form.Close();
+        }
+
+        [Fact]
+        public void CalculationLists_EditKeepsTheEditedRowCurrentAndEditAfterDeletingTheLastRowDoesNothing()
+        {
+            for (int day = 3; day >= 1; day--)
+            {
+                CircularSawHorsePower circular = TestDatabase.Circular();
+                circular.EntryDate = DateTime.Now.AddDays(-day);
+                circular.Save();
+                BandSawHorsePower band = TestDatabase.Band();
+                band.EntryDate = DateTime.Now.AddDays(-day);
+                band.Save();
+            }
+            using (CircularSawCalculations form = new CircularSawCalculations())
+                EditThenDeleteAll(form, "datCircularSawCalculations");
+            using (BandsawCalculations form = new BandsawCalculations())
+                EditThenDeleteAll(form, "datBandSawCalculations");
+            Assert.Equal(0, Database.PeekRecordCount());
+        }
+
         private static int[] RowCounts(Form form, params string[] grids)
         {
             form.Show();
