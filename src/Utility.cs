@@ -110,6 +110,9 @@ namespace Sawhorse
                 }
             } while (!displayMessage);
             working.Close();
+            // Under Mono a message box shown meanwhile disables the notice, and Close then leaves
+            // it on screen; Dispose removes it either way.
+            working.Dispose();
         }
 
         //This method will be called by your form or Program class

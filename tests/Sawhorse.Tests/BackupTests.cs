@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Sawhorse.Tests
@@ -69,6 +70,28 @@ namespace Sawhorse.Tests
             Assert.False(Database.Restore(Database.DefaultDir(), "broken.dbx", false));
 
             Assert.Equal(new[] { 1 }, CircularIds());
+        }
+
+        [Fact]
+        public void WorkingNotice_ShowsWhileABackupRunsAndGoesWhenTheResultIsShown()
+        {
+            TestDatabase.Circular().Save();
+            Utility.DisplayWorkingMessage("Backup", "Backing up calculations...");
+            Assert.Contains(Application.OpenForms.Cast<Form>(), form => form is Working);
+            Assert.True(Database.Backup(Database.DefaultDir(), "notice.dbx"));
+            Utility.CloseMessage();
+
+            // As the main window does, the result is shown in a message box at once.
+            Timer timer = new Timer { Interval = 1000 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                Application.OpenForms.Cast<Form>().Last().DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            MessageBox.Show("Backup complete.", "Backup");
+
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is Working);
         }
 
         [Fact]
