@@ -1,7 +1,8 @@
 /*
  * Rotates advertising images in a PictureBox from a background task, which sets the box through
- * the window's own thread, and opens a clicked image's web link. StartAdds launches RunAdds with a new cancellation token, and StopAdds cancels that token.
- * DisplayAdd reads the link that RunAdds last stored in the box's Tag.
+ * the window's own thread, and opens a clicked image's web link. StartAdds launches RunAdds with a
+ * new cancellation token, and StopAdds cancels that token. DisplayAdd reads the link that RunAdds
+ * last stored in the box's Tag.
  */
 using System.Threading;
 using System.Threading.Tasks;

@@ -5,8 +5,8 @@
  * UTF-8 to a file, by default a fixed autobackup file under the user's documents folder. Restore
  * reads such a file back, builds each record from its XML node and saves it. From the autobackup
  * the records are added to the current rows; from a chosen file that reads as XML all calculations
- * are deleted first. Failures in the public backup and restore paths are swallowed and show only as a false
- * result.
+ * are deleted first. Failures in the public backup and restore paths are swallowed and show only
+ * as a false result.
  */
 using System;
 using System.Configuration;

@@ -82,14 +82,8 @@ namespace Sawhorse.Tests
             Utility.CloseMessage();
 
             // As the main window does, the result is shown in a message box at once.
-            Timer timer = new Timer { Interval = 1000 };
-            timer.Tick += (sender, e) =>
-            {
-                timer.Stop();
-                Application.OpenForms.Cast<Form>().Last().DialogResult = DialogResult.OK;
-            };
-            timer.Start();
-            MessageBox.Show("Backup complete.", "Backup");
+            WindowTests.RunDialog(() => MessageBox.Show("Backup complete.", "Backup") == DialogResult.OK,
+                box => box.DialogResult = DialogResult.OK);
 
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is Working);
         }

@@ -23,10 +23,10 @@ namespace Sawhorse.Tests
         }
 
         /// <summary>
-        /// Opens a calculator through its entry method and, once it shows, hands it to use; the
-        /// dialog is closed afterwards if use left it open.
+        /// Opens a dialog, such as a calculator through its entry method or a message box, and,
+        /// once it shows, hands it to use; the dialog is closed afterwards if use left it open.
         /// </summary>
-        private static bool RunCalculator(Func<bool> open, Action<Form> use)
+        internal static bool RunDialog(Func<bool> open, Action<Form> use)
         {
             Exception failure = null;
             Timer timer = new Timer { Interval = 300 };
@@ -68,7 +68,7 @@ namespace Sawhorse.Tests
         public void CircularSawCalculator_GivesResultsAsValuesAreEnteredAndSavesOnlyWhenComplete()
         {
             string horsePower = null;
-            bool saved = RunCalculator(() => new CircularSawCalculator().AddSawCalculation(), form =>
+            bool saved = RunDialog(() => new CircularSawCalculator().AddSawCalculation(), form =>
             {
                 Enter(form, "txtSawDiameter", "48", "txtNumberOfTheeth", "36", "txtPlateThickness", "0.165",
                     "txtTipKerf", "0.26", "txtGulletArea", "1.2", "txtShaftSpeed", "700", "txtDepthCut", "8",
@@ -91,7 +91,7 @@ namespace Sawhorse.Tests
         [Fact]
         public void BandSawCalculator_SpeciesSetsTheSpecificEnergyAndSavingItsSpecificGravity()
         {
-            bool saved = RunCalculator(() => new BandSawCalculator().AddBandSawCalculation(), form =>
+            bool saved = RunDialog(() => new BandSawCalculator().AddBandSawCalculation(), form =>
             {
                 Enter(form, "txtWheelDiameter", "60", "txtToothPitch", "1.75", "txtPlateThickness", "0.065",
                     "txtTipKerf", "0.12", "txtGulletArea", "0.6", "txtWheelSpeed", "600", "txtDepthCut", "10",
@@ -175,7 +175,7 @@ namespace Sawhorse.Tests
             DataGridView grid = Find<DataGridView>(form, gridName);
             Button edit = Find<Button>(form, "btnEdit");
             grid.CurrentCell = grid.Rows[1].Cells["clmEntryDate"];
-            RunCalculator(() => { edit.PerformClick(); return true; }, calculator =>
+            RunDialog(() => { edit.PerformClick(); return true; }, calculator =>
             {
                 Enter(calculator, "txtFeedRate", "110");
                 Find<Button>(calculator, "btnSave").PerformClick();
@@ -187,7 +187,7 @@ namespace Sawhorse.Tests
             ToolStripMenuItem delete = (ToolStripMenuItem)form.GetType()
                 .GetField("mnuItemDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             while (grid.Rows.Count > 0)
-                RunCalculator(() => { delete.PerformClick(); return true; }, box => box.DialogResult = DialogResult.Yes);
+                RunDialog(() => { delete.PerformClick(); return true; }, box => box.DialogResult = DialogResult.Yes);
             // The details still hold the last deleted row's ID; Edit then does nothing.
             Assert.NotEqual("", Find<TextBox>(form, "txtID").Text);
             edit.PerformClick();
