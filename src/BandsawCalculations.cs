@@ -126,7 +126,7 @@ namespace Sawhorse {
         private void datBandSawCalculations_MouseDown(object sender, MouseEventArgs e) {
             if (e.Button == MouseButtons.Right) {
                 //Popup delete option menu
-                mnuDelete.Show();
+                mnuDelete.Show(datBandSawCalculations, e.Location);
             }
         }
 

@@ -143,7 +143,7 @@ namespace Sawhorse
         {
             if (e.Button == System.Windows.Forms.MouseButtons.Right)
             {
-                this.mnuDelete.Show();
+                this.mnuDelete.Show(datCircularSawCalculations, e.Location);
             }
         }
 

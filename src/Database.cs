@@ -317,8 +317,9 @@ namespace Sawhorse {
         /// </summary>
         public static Int32 PeekRecordCount() {
             Int32 intReturn = 0;
-            SawHorseEntities objEntities = new SawHorseEntities();
-            intReturn = objEntities.SawCalculations.Count() + objEntities.BandsawCalculations.Count();
+            using (SawHorseEntities objEntities = new SawHorseEntities()) {
+                intReturn = objEntities.SawCalculations.Count() + objEntities.BandsawCalculations.Count();
+            }
 
             return intReturn;
         }
