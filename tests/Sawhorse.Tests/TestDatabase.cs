@@ -30,6 +30,15 @@ namespace Sawhorse.Tests
             Program.CreateDatabase();
         }
 
+        /// <summary>
+        /// Saves the calculation dated the given number of days before now.
+        /// </summary>
+        public static void SaveDaysAgo(SawHorsePower calc, int days)
+        {
+            calc.EntryDate = DateTime.Now.AddDays(-days);
+            calc.Save();
+        }
+
         public static CircularSawHorsePower Circular(float diameter = 48F, string note = "first cut")
         {
             CircularSawHorsePower calc = new CircularSawHorsePower(0, 0, 0, "", DateTime.Now, diameter, 36F, 0.165F,

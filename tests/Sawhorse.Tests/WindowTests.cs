@@ -142,11 +142,7 @@ namespace Sawhorse.Tests
         public void CircularSawCalculations_ListsNewestFirstShowsTheEnteredRowAndTicksAtMostFour()
         {
             for (int day = 5; day >= 1; day--)
-            {
-                CircularSawHorsePower calc = TestDatabase.Circular();
-                calc.EntryDate = DateTime.Now.AddDays(-day);
-                calc.Save();
-            }
+                TestDatabase.SaveDaysAgo(TestDatabase.Circular(), day);
             using (CircularSawCalculations form = new CircularSawCalculations())
                 CheckList(form, "datCircularSawCalculations",
                     () => ((CircularSawHorsePowerList)((DataGridView)form.Controls.Find("datCircularSawCalculations", true)[0]).DataSource).PrintCount());
@@ -156,11 +152,7 @@ namespace Sawhorse.Tests
         public void BandsawCalculations_ListsNewestFirstShowsTheEnteredRowAndTicksAtMostFour()
         {
             for (int day = 5; day >= 1; day--)
-            {
-                BandSawHorsePower calc = TestDatabase.Band();
-                calc.EntryDate = DateTime.Now.AddDays(-day);
-                calc.Save();
-            }
+                TestDatabase.SaveDaysAgo(TestDatabase.Band(), day);
             using (BandsawCalculations form = new BandsawCalculations())
                 CheckList(form, "datBandSawCalculations",
                     () => ((BandSawHorsePowerList)((DataGridView)form.Controls.Find("datBandSawCalculations", true)[0]).DataSource).PrintCount());
@@ -199,12 +191,8 @@ namespace Sawhorse.Tests
         {
             for (int day = 3; day >= 1; day--)
             {
-                CircularSawHorsePower circular = TestDatabase.Circular();
-                circular.EntryDate = DateTime.Now.AddDays(-day);
-                circular.Save();
-                BandSawHorsePower band = TestDatabase.Band();
-                band.EntryDate = DateTime.Now.AddDays(-day);
-                band.Save();
+                TestDatabase.SaveDaysAgo(TestDatabase.Circular(), day);
+                TestDatabase.SaveDaysAgo(TestDatabase.Band(), day);
             }
             using (CircularSawCalculations form = new CircularSawCalculations())
                 EditThenDeleteAll(form, "datCircularSawCalculations");
