@@ -184,23 +184,23 @@ namespace Sawhorse
             {
                 if (p.PropertyType == typeof(int))
                 {
-                    p.SetValue(this, (node.SelectSingleNode(p.Name.ToString()) != null) ? 
-                        Int32.Parse(node.SelectSingleNode(p.Name.ToString()).InnerText) : 0);
+                    p.SetValue(this, (node.SelectSingleNode(p.Name) != null) ? 
+                        Int32.Parse(node.SelectSingleNode(p.Name).InnerText) : 0);
                 }
                 else if (p.PropertyType == typeof(float))
                 {
-                    p.SetValue(this, (node.SelectSingleNode(p.Name.ToString()) != null) ? 
-                        float.Parse(node.SelectSingleNode(p.Name.ToString()).InnerText) : 0.0f);
+                    p.SetValue(this, (node.SelectSingleNode(p.Name) != null) ? 
+                        float.Parse(node.SelectSingleNode(p.Name).InnerText) : Constants.ZERO);
                 }
                 else if (p.PropertyType == typeof(string))
                 {
-                    p.SetValue(this, (node.SelectSingleNode(p.Name.ToString()) != null) ? 
-                        node.SelectSingleNode(p.Name.ToString()).InnerText : " ");
+                    p.SetValue(this, (node.SelectSingleNode(p.Name) != null) ? 
+                        node.SelectSingleNode(p.Name).InnerText : " ");
                 }
                 else if (p.PropertyType == typeof(DateTime))
                 {
-                    p.SetValue(this, (node.SelectSingleNode(p.Name.ToString()) != null) ? 
-                        DateTime.Parse(node.SelectSingleNode(p.Name.ToString()).InnerText) : DateTime.Now);
+                    p.SetValue(this, (node.SelectSingleNode(p.Name) != null) ? 
+                        DateTime.Parse(node.SelectSingleNode(p.Name).InnerText) : DateTime.Now);
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace Sawhorse
         public override void CalculateHorsePower()
         {
              RimSpeed = CalculateRimSpeed(WheelDiameter, WheelSpeed);
-             Bite = CalculateBite(FeedRate, 0f, 0f, ToothPitch, RimSpeed);
+             Bite = CalculateBite(FeedRate, Constants.ZERO, Constants.ZERO, ToothPitch, RimSpeed);
              SideClearance = CalculateSideClearance(PlateThickness, TipKerf);
              GulletFeedIndex = CalculateGulletFeedIndex(Bite, DepthCut, GulletArea);
              HorsePower = (DepthCut * TipKerf * FeedRate * SpecificEnergy)

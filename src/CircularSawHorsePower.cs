@@ -38,8 +38,8 @@ namespace Sawhorse
             get { return _diameter; }
             // Zero or negative values are ignored and the previous diameter is kept, while larger
             // values are capped: setting 200 stores 150, and setting -5 leaves the old value.
-            set { if (value > 0F)
-                    _diameter = value < 150F ? value : 150F;
+            set { if (value > Constants.ZERO)
+                    _diameter = value < Constants.MAX_DIAMETER ? value : Constants.MAX_DIAMETER;
             }
         }
 
@@ -51,8 +51,8 @@ namespace Sawhorse
             get { return _shaftSpeed; }
             // Same rule as Diameter: 12000 stores 10000, and a speed of 0 or below is dropped
             // without error.
-            set { if (value > 0F)
-                    _shaftSpeed = value < 10000F ? value : 10000F; }
+            set { if (value > Constants.ZERO)
+                    _shaftSpeed = value < Constants.MAX_SHAFT_SPEED ? value : Constants.MAX_SHAFT_SPEED; }
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Sawhorse
             // Only code in this class can assign it, and negative values are ignored while zero is
             // accepted. CalculateHorsePower never computes it, so it only carries a value loaded
             // from a stored record.
-            private set { if (value >= 0F) _areaBelow = value; }
+            private set { if (value >= Constants.ZERO) _areaBelow = value; }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Sawhorse
             get { return _toothPitch; }
             // Derived types can assign it through the protected setter. Negative values are
             // ignored, and zero is accepted, which later makes Complete return false.
-            protected set { if (value >= 0F) _toothPitch = value; }
+            protected set { if (value >= Constants.ZERO) _toothPitch = value; }
         }
 
         /// <summary>
@@ -172,19 +172,19 @@ namespace Sawhorse
             {
                 if (property.PropertyType == typeof(int))
                 {
-                    property.SetValue(this, node.SelectSingleNode(property.Name.ToString()) != null ? int.Parse(node.SelectSingleNode(property.Name.ToString()).InnerText) : 0);
+                    property.SetValue(this, node.SelectSingleNode(property.Name) != null ? int.Parse(node.SelectSingleNode(property.Name).InnerText) : 0);
                 }
                 else if (property.PropertyType == typeof(float))
                 {
-                    property.SetValue(this, node.SelectSingleNode(property.Name.ToString()) != null ? float.Parse(node.SelectSingleNode(property.Name.ToString()).InnerText) : 0F);
+                    property.SetValue(this, node.SelectSingleNode(property.Name) != null ? float.Parse(node.SelectSingleNode(property.Name).InnerText) : Constants.ZERO);
                 }
                 else if (property.PropertyType == typeof(string))
                 {
-                    property.SetValue(this, node.SelectSingleNode(property.Name.ToString()) != null ? node.SelectSingleNode(property.Name.ToString()).InnerText : " ");
+                    property.SetValue(this, node.SelectSingleNode(property.Name) != null ? node.SelectSingleNode(property.Name).InnerText : " ");
                 }
                 else if (property.PropertyType == typeof(DateTime))
                 {
-                    property.SetValue(this, node.SelectSingleNode(property.Name.ToString()) != null ? DateTime.Parse(node.SelectSingleNode(property.Name.ToString()).InnerText) : DateTime.Now);
+                    property.SetValue(this, node.SelectSingleNode(property.Name) != null ? DateTime.Parse(node.SelectSingleNode(property.Name).InnerText) : DateTime.Now);
                 }
             }
         }
@@ -219,20 +219,20 @@ namespace Sawhorse
             // Bite must be computed first because GulletFeedIndex, the bite factor and the gullet
             // bottom below all read this.Bite. Moving this line later would feed them the previous
             // bite.
-            this.Bite = CalculateBite(this.FeedRate, this.ShaftSpeed, this.NumberTeeth, 0F, 0F);
+            this.Bite = CalculateBite(this.FeedRate, this.ShaftSpeed, this.NumberTeeth, Constants.ZERO, Constants.ZERO);
             this.ToothPitch = CalculateToothPitch(this.Diameter, this.NumberTeeth);
             this.RimSpeed = CalculateRimSpeed(this.Diameter, this.ShaftSpeed);
             this.SideClearance = CalculateSideClearance(this.PlateThickness, this.TipKerf);
             this.GulletFeedIndex = CalculateGulletFeedIndex(this.Bite, this.DepthCut, this.GulletArea);
-            float calc1 = CalculateBiteFactor(this.Bite, this.DepthCut);
-            float calc2 = CalculateHardnessFactor(this.SpecificGravity);
-            float calc3 = CalculateKerfWidthFactor(this.TipKerf);
-            float calc4 = CalculateGulletBottom(this.Bite, this.DepthCut); ;
-            float calc5 = 1.0F;
+            float biteFactor = CalculateBiteFactor(this.Bite, this.DepthCut);
+            float hardnessFactor = CalculateHardnessFactor(this.SpecificGravity);
+            float kerfWidthFactor = CalculateKerfWidthFactor(this.TipKerf);
+            float gulletBottom = CalculateGulletBottom(this.Bite, this.DepthCut);
             // HorsePower is the product of the gullet bottom, tooth count, shaft speed, the three
-            // factors and 0.003, and calc5 is fixed at 1.0 so it leaves the product unchanged. A
-            // tooth count or shaft speed of 0 makes HorsePower 0.
-            this.HorsePower = calc4 * this.NumberTeeth * this.ShaftSpeed * calc1 * calc2 * calc3 * calc5 * 0.003F;
+            // factors and 0.003; HORSE_POWER_VAL_1 is 1 and leaves the product unchanged. A tooth
+            // count or shaft speed of 0 makes HorsePower 0.
+            this.HorsePower = gulletBottom * this.NumberTeeth * this.ShaftSpeed * biteFactor * hardnessFactor
+                * kerfWidthFactor * Constants.HORSE_POWER_VAL_1 * Constants.HORSE_POWER_VAL_2;
         }
         /// <summary>
         /// Deletes specified record from database.
@@ -310,29 +310,29 @@ namespace Sawhorse
             try
             {
                 bool results = true;
-                // Each calculated field is compared with exactly 0F, and a single zero marks the
+                // Each calculated field is compared with exactly zero, and a single zero marks the
                 // calculation incomplete. AreaBelow is not checked.
-                if (this.HorsePower.Equals(0F))
+                if (this.HorsePower.Equals(Constants.ZERO))
                 {
                     results = false;
                 }
-                if (this.Bite.Equals(0F))
+                if (this.Bite.Equals(Constants.ZERO))
                 {
                     results = false;
                 }
-                if (this.ToothPitch.Equals(0F))
+                if (this.ToothPitch.Equals(Constants.ZERO))
                 {
                     results = false;
                 }
-                if (this.GulletFeedIndex.Equals(0F))
+                if (this.GulletFeedIndex.Equals(Constants.ZERO))
                 {
                     results = false;
                 }
-                if (this.RimSpeed.Equals(0F))
+                if (this.RimSpeed.Equals(Constants.ZERO))
                 {
                     results = false;
                 }
-                if (this.SideClearance.Equals(0F))
+                if (this.SideClearance.Equals(Constants.ZERO))
                 {
                     results = false;
                 }

@@ -373,10 +373,10 @@ namespace Sawhorse
         /// </summary>
         public float CalculateBite(
             float feedRate, 
-            float rpms = 0.0f, 
-            float numberTeeth = 0.0f, 
-            float pitch = 0.0f, 
-            float rimSpeed = 0.0f)
+            float rpms = Constants.ZERO, 
+            float numberTeeth = Constants.ZERO, 
+            float pitch = Constants.ZERO, 
+            float rimSpeed = Constants.ZERO)
         {
             float bite = Constants.ZERO;
 
@@ -454,15 +454,15 @@ namespace Sawhorse
             float diameter, 
             float numberTeeth)
         {
-            float circumference = Constants.ZERO;
+            float toothPitch = Constants.ZERO;
 
             if(!diameter.Equals(Constants.ZERO) && 
                 !numberTeeth.Equals(Constants.ZERO))
             {
-                circumference = diameter * Constants.PI  / numberTeeth;
+                toothPitch = diameter * Constants.PI  / numberTeeth;
             }
 
-            return circumference;
+            return toothPitch;
         }
 
         /// <summary>
@@ -493,7 +493,7 @@ namespace Sawhorse
             float bite, 
             float depthCut)
         {
-            float gulletBottom = 0.0f;
+            float gulletBottom = Constants.ZERO;
 
             if(!bite.Equals(Constants.ZERO) && 
                 !depthCut.Equals(Constants.ZERO))
