@@ -17,7 +17,6 @@ namespace Sawhorse
     {
         private static CancellationTokenSource ts;
         static CancellationToken ct;
-        private static Func<AddImage, int> v;
 
         public static void StartAdds(PictureBox picTopAdd)
         {

@@ -187,11 +187,11 @@ namespace Sawhorse
         /// </summary>
         private void RefreshDataBinding()
         {
-            foreach (var ct in this.Controls)
+            foreach (Control c in this.Controls)
             {
-                foreach (var cd in ((Control)ct).DataBindings)
+                foreach (Binding b in c.DataBindings)
                 {
-                    ((Binding)cd).ReadValue();
+                    b.ReadValue();
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace Sawhorse
                     {
                         // The first binding's member names the target property, for example
                         // "WheelDiameter" for txtWheelDiameter.
-                        string propName = tb.DataBindings[0].BindingMemberInfo.BindingMember.ToString();
+                        string propName = tb.DataBindings[0].BindingMemberInfo.BindingMember;
                         var prop = bandsawHorsePower.GetType().GetProperties().Where(p => p.Name == propName).First();
                         // First() throws if no property matches, and SetValue throws if the
                         // property does not accept a float. Both land in the catch, which restores

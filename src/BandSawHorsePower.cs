@@ -382,8 +382,6 @@ namespace Sawhorse
 
                 SpecificGravity = (float)selectSpecies.SpecificGravity;
 
-                var bandSawCalc = sawHorseHP.BandsawCalculations;
-
                 BandsawCalculation newBandSawCalc = new BandsawCalculation()
                 {
                     WebID = WebID,
@@ -410,7 +408,7 @@ namespace Sawhorse
                     Note = Note
                 };
 
-                bandSawCalc.Add(newBandSawCalc);
+                sawHorseHP.BandsawCalculations.Add(newBandSawCalc);
 
                 int result = sawHorseHP.SaveChanges();
 
@@ -456,7 +454,7 @@ namespace Sawhorse
                     complete = false;
                 }
             }
-            catch (Exception ex)
+            catch
             {
                 complete = false;
             }

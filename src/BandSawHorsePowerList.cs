@@ -28,9 +28,7 @@ namespace Sawhorse
 
                 foreach (var sawCalc in bandSawCalcQuery)
                 {
-                    BandSawHorsePower bandSawCalc = new BandSawHorsePower(sawCalc);
-
-                    Add(bandSawCalc);
+                    Add(new BandSawHorsePower(sawCalc));
                 }
             }
         }
@@ -47,7 +45,7 @@ namespace Sawhorse
             {
                 return this.Where(bandsaw => bandsaw.ID == id).First();
             }
-            catch (Exception ex)
+            catch
             {
                 return new BandSawHorsePower();
             }

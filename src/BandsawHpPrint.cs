@@ -461,7 +461,7 @@ namespace Sawhorse
                 DrawField(PrintFields.FeedRate.Caption, calc.FeedRate.ToString(), colLeft + PrintFields.FeedRate.CaptionLeft, PrintFields.FeedRate.CaptionWidth, colLeft + PrintFields.FeedRate.ValueLeft, PrintFields.FeedRate.ValueWidth, rowTop + PrintFields.FeedRate.Top, rowTop + PrintFields.FeedRate.Bottom, PrintLayout.Padding, 3, Brushes.Black, penObj, fontObj, true);
 
                 //Type of Wood
-                DrawField(PrintFields.TypeOfWood.Caption, calc.TypeWood.ToString(), colLeft + PrintFields.TypeOfWood.CaptionLeft, PrintFields.TypeOfWood.CaptionWidth, colLeft + PrintFields.TypeOfWood.ValueLeft, PrintFields.TypeOfWood.ValueWidth, rowTop + PrintFields.TypeOfWood.Top, rowTop + PrintFields.TypeOfWood.Bottom, PrintLayout.Padding, 3, Brushes.Black, penObj, fontObj, true);
+                DrawField(PrintFields.TypeOfWood.Caption, calc.TypeWood, colLeft + PrintFields.TypeOfWood.CaptionLeft, PrintFields.TypeOfWood.CaptionWidth, colLeft + PrintFields.TypeOfWood.ValueLeft, PrintFields.TypeOfWood.ValueWidth, rowTop + PrintFields.TypeOfWood.Top, rowTop + PrintFields.TypeOfWood.Bottom, PrintLayout.Padding, 3, Brushes.Black, penObj, fontObj, true);
 
                 //Horsepower
                 DrawField(PrintFields.Horsepower.Caption, calc.HorsePower.ToString(), colLeft + PrintFields.Horsepower.CaptionLeft, PrintFields.Horsepower.CaptionWidth, colLeft + PrintFields.Horsepower.ValueLeft, PrintFields.Horsepower.ValueWidth, rowTop + PrintFields.Horsepower.Top, rowTop + PrintFields.Horsepower.Bottom, PrintLayout.Padding, 3, Brushes.Black, penObj, fontObj, true);
@@ -488,7 +488,7 @@ namespace Sawhorse
                 // "Note:" is joined to the note text with no space between them. The wrap width is
                 // 300 − 2 × 3 = 294, and it is measured with the 9-point font just assigned, which
                 // is also the font used to draw the note.
-                noteText = WrapString("Note:" + calc.Note.ToString(), fontObj, PrintFields.Note.Right - 2 * PrintLayout.Padding, ref noteTextHeight);
+                noteText = WrapString("Note:" + calc.Note, fontObj, PrintFields.Note.Right - 2 * PrintLayout.Padding, ref noteTextHeight);
 
                 // The note box is 300 wide and spans rowTop + 308 to rowTop + 418, a fixed five
                 // rows however long the wrapped text is. It passes 0 as the integer argument,

@@ -153,9 +153,9 @@ namespace Sawhorse
             // ReadValue pulls each bound property back into its control, which is how the result
             // boxes show what CalculateHorsePower just set; all controls are direct children of
             // the form, so one level is enough.
-            foreach (var c in this.Controls)
+            foreach (Control c in this.Controls)
             {
-                foreach (Binding b in ((Control)c).DataBindings)
+                foreach (Binding b in c.DataBindings)
                     b.ReadValue();
             }
         }
@@ -197,7 +197,7 @@ namespace Sawhorse
                     {
                         // The first binding's member names the target property, such as "Diameter"
                         // for txtSawDiameter, which lets one handler serve every input box.
-                        string propName = tb.DataBindings[0].BindingMemberInfo.BindingMember.ToString();
+                        string propName = tb.DataBindings[0].BindingMemberInfo.BindingMember;
                         PropertyInfo pInfo = sawHorsePower.GetType().GetProperties().Where(p => p.Name == propName).First();
                         // SetValue throws if the property cannot take a float, and the catch below
                         // then rereads the bindings to restore the stored value and returns focus

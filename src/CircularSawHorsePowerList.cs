@@ -21,13 +21,11 @@ namespace Sawhorse
             using (SawHorseEntities CircularSawDB_CE = new SawHorseEntities())
             {
                 IEnumerable<SawCalculation> sawCalcs = CircularSawDB_CE.SawCalculations.OrderByDescending(sawCalc => sawCalc.EntryDate).ThenByDescending(sawCalc => sawCalc.ID);
-                CircularSawHorsePower temp;
                 // Rows are appended without clearing the list, so calling this twice adds every
                 // record a second time.
                 foreach (SawCalculation row in sawCalcs)
                 {
-                    temp = new CircularSawHorsePower(row);
-                    this.Add(temp);
+                    this.Add(new CircularSawHorsePower(row));
                 }
             }
         }

@@ -646,8 +646,8 @@ namespace Sawhorse
                     rowTop +  PrintFields.TypeOfWood.Heading.Bottom, 
                     PrintLayout.Padding, 3, Brushes.Black, 
                     penObj, fontObj, true);
-                // Type of wood is printed through ToString like the numeric values.
-                DrawField(calc.TypeWood.ToString(),
+                // Type of wood value, row 8: rowTop + 176 to rowTop + 198.
+                DrawField(calc.TypeWood,
                     colLeft + PrintFields.TypeOfWood.Value.Left, 
                     rowTop +  PrintFields.TypeOfWood.Value.Top, 
                     colLeft + PrintFields.TypeOfWood.Value.Right, 
@@ -764,7 +764,7 @@ namespace Sawhorse
                 // noteTextHeight is passed to WrapString by reference, starting at 1. The wrap
                 // width is 300 − 6 = 294. At this point fontObj is still the 10-point field font,
                 // because the 9-point font is only assigned on the next statement.
-                noteText = WrapString("Note: " + calc.Note.ToString(), 
+                noteText = WrapString("Note: " + calc.Note, 
                     fontObj, PrintFields.Note.Heading.Right - 2 * PrintLayout.Padding, ref noteTextHeight);
                 // From here on, the 9-point font draws the note. Swapping these two statements
                 // would change which font WrapString measures with.

@@ -53,8 +53,7 @@ namespace Sawhorse {
             bool blnReturn = false;
             string filepath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
                                        "Sawhorse", "AutoBackup-DoNotDelete");
-            string filename = "";
-            filename = "AutoBackup-DoNotDelete.dbx";
+            const string filename = "AutoBackup-DoNotDelete.dbx";
 
             if (File.Exists(Path.Combine(filepath, filename))) { blnReturn = true; }
             return blnReturn;
@@ -65,12 +64,10 @@ namespace Sawhorse {
         /// so these three must keep those strings the same.
         /// </summary>
         public static bool Backup() {
-            bool blnReturn = false;
             string filepath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
                                        "Sawhorse", "AutoBackup-DoNotDelete");
             const string filename = "AutoBackup-DoNotDelete.dbx";
-            blnReturn = BackupDB(filepath, filename);
-            return blnReturn;
+            return BackupDB(filepath, filename);
         }
 
         /// <summary>
@@ -78,9 +75,7 @@ namespace Sawhorse {
         /// exist.
         /// </summary>
         public static bool Backup(string filePath, string fileName) {
-            bool blnReturn = false;
-            blnReturn = BackupDB(filePath, fileName);
-            return blnReturn;
+            return BackupDB(filePath, fileName);
         }
         /// <summary>
         /// Restores from the fixed autobackup file on top of whatever rows are present; unlike the
@@ -90,11 +85,10 @@ namespace Sawhorse {
         public static bool Restore(bool clearIDs) {
             string filepath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
                                      "Sawhorse", "AutoBackup-DoNotDelete");
-            string filename = "";
+            const string filename = "AutoBackup-DoNotDelete.dbx";
             bool blnReturn = false;
             // autobackup is our default - if i load a backup, the filepath and name must be passed 
             try {
-                filename = "AutoBackup-DoNotDelete.dbx";
                 // if restoring empty db then reset id's
                 if (PeekRecordCount().Equals(0)) { ResetIDColumns(); }
                 blnReturn = RestoreDB(filepath, filename, clearIDs);
@@ -206,7 +200,7 @@ namespace Sawhorse {
                     w.WriteStartElement("BandSawHorsePower");
                     var propertyInfos = objBandSawHorsePower.GetType().GetProperties();
                     foreach (var propertyInfo in propertyInfos) {
-                        w.WriteElementString(propertyInfo.Name.ToString(),
+                        w.WriteElementString(propertyInfo.Name,
                         propertyInfo.GetValue(objBandSawHorsePower).ToString());
                     }
                     w.WriteEndElement();
@@ -216,7 +210,7 @@ namespace Sawhorse {
                     var propertyInfos = objCircularSawHorsePower.GetType().GetProperties();
                     w.WriteStartElement("CircularSawHorsePower");
                     foreach (var propertyInfo in propertyInfos) {
-                        w.WriteElementString(propertyInfo.Name.ToString(),
+                        w.WriteElementString(propertyInfo.Name,
                         propertyInfo.GetValue(objCircularSawHorsePower).ToString());
                     }
                     w.WriteEndElement();

@@ -114,7 +114,7 @@ namespace Sawhorse {
                     // The measured height minus its top offset is split evenly between lines: a
                     // three-line string measured with Top 2 and Height 50 gives (50 - 2) / 3 = 16
                     // per line.
-                    sngLineHeight = Convert.ToSingle((objRectangle.Height - objRectangle.Top) / arrString.Length);
+                    sngLineHeight = (objRectangle.Height - objRectangle.Top) / arrString.Length;
                     for (int i = 0; i < arrString.Length; i++) {
                         // Each line recurses as a single-line string, its top stepped down by i
                         // line heights and its bottom raised by one line height for each line
@@ -122,19 +122,19 @@ namespace Sawhorse {
                         // Trim also removes the \r left behind when CRLF text, such as WrapString
                         // output, is split on \n.
                         DrawString(arrString[i].Trim(), sngLeft,
-                            Convert.ToSingle(sngTop + sngLineHeight * i),
+                            sngTop + sngLineHeight * i,
                             sngRight,
-                            Convert.ToSingle(sngBottom - sngLineHeight * (max - i)),
+                            sngBottom - sngLineHeight * (max - i),
                             intAlign, objBrush, objFont);
                     }
                 } else {
                     // The measured bounds can start away from the origin, so their X and Y are
                     // subtracted to put the visible text, not its layout box, at the computed
                     // spot. The margins are added last.
-                    sngX = Convert.ToSingle(CalculateLocationX(sngLeft, sngRight, objRectangle.X, objRectangle.Width,
-                            intAlign) + argObj.MarginBounds.Left);
-                    sngY = Convert.ToSingle(CalculateLocationY(sngTop, sngBottom, objRectangle.Y, objRectangle.Height,
-                            intAlign) + argObj.MarginBounds.Top);
+                    sngX = CalculateLocationX(sngLeft, sngRight, objRectangle.X, objRectangle.Width,
+                            intAlign) + argObj.MarginBounds.Left;
+                    sngY = CalculateLocationY(sngTop, sngBottom, objRectangle.Y, objRectangle.Height,
+                            intAlign) + argObj.MarginBounds.Top;
                     argObj.Graphics.DrawString(strString, objFont, objBrush, sngX, sngY);
                 }
             }
@@ -204,17 +204,17 @@ namespace Sawhorse {
                 case 0: //                          LeftTop, LeftCenter, and LeftBottom
                 case 3:
                 case 6:
-                    sngReturn = Convert.ToSingle(sngLeft - sngX);
+                    sngReturn = sngLeft - sngX;
                     break;
                 case 1: //                         CenterTop, CenterCenter, and CenterBottom
                 case 4:
                 case 7:
-                    sngReturn = Convert.ToSingle(sngLeft - sngX + ((sngRight - sngLeft) - sngWidth) / 2);
+                    sngReturn = sngLeft - sngX + ((sngRight - sngLeft) - sngWidth) / 2;
                     break;
                 case 2: //                          RightTop, RightCenter, and RightBottom
                 case 5:
                 case 8:
-                    sngReturn = Convert.ToSingle(sngRight - sngWidth - sngX);
+                    sngReturn = sngRight - sngWidth - sngX;
                     break;
             }
             return sngReturn;
@@ -230,17 +230,17 @@ namespace Sawhorse {
                 case 0: //                         LeftTop, CenterTop, and RightTop
                 case 1:
                 case 2:
-                    sngReturn = Convert.ToSingle(sngTop - sngY);
+                    sngReturn = sngTop - sngY;
                     break;
                 case 3: //                         LeftCenter, CenterCenter, and RightCenter
                 case 4:
                 case 5:
-                    sngReturn = Convert.ToSingle(sngTop - sngY + ((sngBottom - sngTop) - sngHeight) / 2);
+                    sngReturn = sngTop - sngY + ((sngBottom - sngTop) - sngHeight) / 2;
                     break;
                 case 6: //                         LeftBottom, CenterBottom, and RightBottom
                 case 7:
                 case 8:
-                    sngReturn = Convert.ToSingle(sngBottom - sngHeight - sngY);
+                    sngReturn = sngBottom - sngHeight - sngY;
                     break;
             }
             return sngReturn;
