@@ -331,10 +331,6 @@ namespace Sawhorse
             /// </summary>
             public const float BodyTop       =  60.0F;   /* Top-most edge of body */
 
-            /// <summary>
-            /// DrawForm draws the header from its own literal with the same text, so a title change
-            /// has to be made in both places.
-            /// </summary>
             public const string HeaderText   = "Bandsaw Horsepower Calculations";
         }
 
@@ -402,15 +398,15 @@ namespace Sawhorse
             // The header box runs from 0,0 to the margin width and is 30 high, in 16-point Arial.
             // The header and the calculation titles pass false as the last argument, where every
             // field passes true.
-            DrawField("Bandsaw Horsepower Calculations", 0, 0, argObj.MarginBounds.Width, 30, 3, 1, Brushes.Black, penObj, fontObj, false);
+            DrawField(PrintLayout.HeaderText, PrintLayout.HeaderLeft, PrintLayout.HeaderTop, argObj.MarginBounds.Width, PrintLayout.HeaderTop + PrintLayout.HeaderHeight, PrintLayout.Padding, 1, Brushes.Black, penObj, fontObj, false);
            
             // The first block starts at x 0 with rowTop 60.
             float colLeft = PrintLayout.HeaderLeft;
             float rowTop = PrintLayout.BodyTop;
 
-            // c is increased before its title is drawn, so the first block reads "Calculation 1"
-            // and numbering follows list order.
-            int c = 0;
+            // count is increased before its title is drawn, so the first block reads
+            // "Calculation 1" and numbering follows list order.
+            int count = 0;
             foreach (BandSawHorsePower calc in bandSawHpList)
             {
                 int     noteTextHeight;
@@ -421,14 +417,14 @@ namespace Sawhorse
                 fontObj.Dispose();
                 fontObj = new Font("Arial", 13.0F, FontStyle.Regular, GraphicsUnit.Point);
 
-                c = c + 1;
+                count = count + 1;
                 // The title box sits in the row just above the block. For the second block it
                 // spans x 340 to 480 and y 38 to 60.
-                DrawField("Calculation " + c.ToString(),
+                DrawField("Calculation " + count.ToString(),
                     colLeft,
                     rowTop - PrintFields.RowDefaultHeight,
                     colLeft + PrintFields.CaptionDefaultWidth,
-                    rowTop, 3, 3, Brushes.Black, penObj, fontObj, false);
+                    rowTop, PrintLayout.Padding, 3, Brushes.Black, penObj, fontObj, false);
                 // All fourteen fields use 10-point Arial. Each call passes the caption and the
                 // value, each with its left edge shifted by colLeft and its width, plus the row's
                 // top and bottom shifted by rowTop. For example, wheel diameter in the second

@@ -395,10 +395,6 @@ namespace Sawhorse
             /// </summary>
             public const float BodyTop       =  60.0F;   /* Top-most edge of body */
 
-            /// <summary>
-            /// The header drawn by DrawForm uses a literal with the same text, so both must change
-            /// together.
-            /// </summary>
             public const string HeaderText   = "Circular Saw Horsepower Calculations";
         }
 
@@ -464,8 +460,10 @@ namespace Sawhorse
             // The header box runs from 0,0 to the margin width and is 30 high, in 16-point Arial.
             // The header and titles pass false as the last argument, where every field passes
             // true.
-            DrawField("Circular Saw Horsepower Calculations", 
-                0, 0, argObj.MarginBounds.Width, 30, 3, 1, Brushes.Black, penObj, fontObj, false);
+            DrawField(PrintLayout.HeaderText, 
+                PrintLayout.HeaderLeft, PrintLayout.HeaderTop, argObj.MarginBounds.Width,
+                PrintLayout.HeaderTop + PrintLayout.HeaderHeight, PrintLayout.Padding, 1, Brushes.Black,
+                penObj, fontObj, false);
 
             // The first block starts at x 0 with rowTop 60.
             float colLeft   = PrintLayout.HeaderLeft;
@@ -492,7 +490,7 @@ namespace Sawhorse
                     colLeft, 
                     rowTop - PrintFields.RowHeight,
                     colLeft + PrintFields.HeadingWidth, 
-                    rowTop, 3, 3, Brushes.Black,
+                    rowTop, PrintLayout.Padding, 3, Brushes.Black,
                     penObj, fontObj, false);
                 // Every heading box and value box below uses 10-point Arial.
                 fontObj.Dispose();
