@@ -152,14 +152,14 @@ namespace Sawhorse
         {
             try
             {
-                float sE = 0f;
+                float specificEnergy = 0f;
                 // SelectedIndex is -1 when nothing is chosen, so nothing changes. A value that
                 // won't parse as a float is also ignored.
                 if (cboSpecies.SelectedIndex >= 0)
                 {
-                    if (float.TryParse(cboSpecies.SelectedValue.ToString(), out sE))
+                    if (float.TryParse(cboSpecies.SelectedValue.ToString(), out specificEnergy))
                     {
-                        bandsawHorsePower.SpecificEnergy = sE;
+                        bandsawHorsePower.SpecificEnergy = specificEnergy;
                         bandsawHorsePower.TypeWood = cboSpecies.Text;
                         bandsawHorsePower.CalculateHorsePower();
                         RefreshDataBinding();
@@ -227,9 +227,9 @@ namespace Sawhorse
             if (!string.IsNullOrEmpty(tb.Text) && !string.IsNullOrWhiteSpace(tb.Text))
             {
                 // is valid float
-                float temp;
+                float value;
                 // Parses with the current culture; for example "12.5" becomes 12.5f.
-                if (float.TryParse(tb.Text, out temp))
+                if (float.TryParse(tb.Text, out value))
                 {
                     try
                     {
@@ -240,7 +240,7 @@ namespace Sawhorse
                         // First() throws if no property matches, and SetValue throws if the
                         // property does not accept a float. Both land in the catch, which restores
                         // the shown value and reselects the text.
-                        prop.SetValue(bandsawHorsePower, temp);
+                        prop.SetValue(bandsawHorsePower, value);
                         bandsawHorsePower.CalculateHorsePower();
                         RefreshDataBinding();
                     }
@@ -268,14 +268,14 @@ namespace Sawhorse
         /// </summary>
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            using (var cjPrint = new BandsawHpPrint())
+            using (var printForm = new BandsawHpPrint())
             {
                 if (bandsawHorsePower.Complete())
                 {
                     try
                     {
-                        cjPrint.AddBandSawHorsePower(bandsawHorsePower);
-                        cjPrint.PrintForm();
+                        printForm.AddBandSawHorsePower(bandsawHorsePower);
+                        printForm.PrintForm();
                     }
                     catch { }
                 }

@@ -259,9 +259,9 @@ namespace Sawhorse {
             SizeF objTestSize;
             int intLenTestString = 0;
             int intLastSpace = 0;
-            int intTestSpace = 0;
+            int intTestChar = 0;
             int intCReturn = 0;
-            int intLoc2 = 0;
+            int intCRPosition = 0;
             if (intLineCount == 0) { intLineCount = 1; }
             if (!string.IsNullOrEmpty(strString) || !string.IsNullOrWhiteSpace(strString)) {
                 try {
@@ -273,25 +273,25 @@ namespace Sawhorse {
                         // measured is the whole string, and the remainder lengths below are
                         // computed from this same limit.
                         intLenTestString = strString.Length - 1;
-                        intTestSpace = 0;
-                        while(intTestSpace <= intLenTestString) {
-                            intLoc2 = 0;
-                            if (strString.Substring(intTestSpace, 1).Equals(" ")) {
-                                intLastSpace = intTestSpace;
-                            } else if (strString.Substring(intTestSpace, 1).Equals("\r")) {
-                                intLoc2 = intTestSpace;
+                        intTestChar = 0;
+                        while(intTestChar <= intLenTestString) {
+                            intCRPosition = 0;
+                            if (strString.Substring(intTestChar, 1).Equals(" ")) {
+                                intLastSpace = intTestChar;
+                            } else if (strString.Substring(intTestChar, 1).Equals("\r")) {
+                                intCRPosition = intTestChar;
                                 // For CRLF, intCReturn points at the newline so the remainder
                                 // starts after both characters; for a lone CR the remainder starts
                                 // just after the CR.
-                                if (strString.Substring(intTestSpace + 1).StartsWith("\n", StringComparison.Ordinal)) {
-                                    intCReturn = intTestSpace + 1;
+                                if (strString.Substring(intTestChar + 1).StartsWith("\n", StringComparison.Ordinal)) {
+                                    intCReturn = intTestChar + 1;
                                 } else {
-                                    intCReturn = intLoc2;
+                                    intCReturn = intCRPosition;
                                 }
                             }
-                            objTestSize = graphicsObj.MeasureString(strString.Substring(0, intTestSpace + 1), objFont);
-                            if (intLoc2 > 0) {
-                                strReturn = strString.Substring(0, intLoc2);
+                            objTestSize = graphicsObj.MeasureString(strString.Substring(0, intTestChar + 1), objFont);
+                            if (intCRPosition > 0) {
+                                strReturn = strString.Substring(0, intCRPosition);
                                 strRemString = strString.Substring(intCReturn + 1, intLenTestString - intCReturn);
                                 break;
                             }
@@ -302,8 +302,8 @@ namespace Sawhorse {
                                 // over. With no space seen yet, the word is broken before the
                                 // character that made it too wide.
                                 if (intLastSpace == 0) {
-                                    strReturn = strString.Substring(0, intTestSpace);
-                                    strRemString = strString.Substring(intTestSpace);
+                                    strReturn = strString.Substring(0, intTestChar);
+                                    strRemString = strString.Substring(intTestChar);
                                 } else {
                                     strReturn = strString.Substring(0, intLastSpace);
                                     strRemString = strString.Substring(intLastSpace + 1, intLenTestString - intLastSpace);
@@ -311,7 +311,7 @@ namespace Sawhorse {
                                 intLineCount = intLineCount + 1;
                                 break;
                             }
-                            intTestSpace = intTestSpace + 1;
+                            intTestChar = intTestChar + 1;
                         }
                     } else {
                         strRemString = "";
