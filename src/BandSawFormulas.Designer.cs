@@ -30,13 +30,13 @@ namespace Sawhorse
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.grpGlossary = new System.Windows.Forms.GroupBox();
             this.grdGlossary = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmGlossaryID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmGlossaryTerm = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.grpFormulas = new System.Windows.Forms.GroupBox();
             this.grdFormulas = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmFormulaID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmFormula = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmFormulaCircularSaw = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmFormulaBandSaw = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -52,18 +52,18 @@ namespace Sawhorse
             this.clmCircularOrder = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmBandOrder = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.grpTables = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblSpecificGravity = new System.Windows.Forms.Label();
             this.grdSpecificGravity = new System.Windows.Forms.DataGridView();
-            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmSpecificGravityID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmSpecificGravityType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmSpecificGravityValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lblSpecificCuttingEnergy = new System.Windows.Forms.Label();
             this.grdSpecificCuttingEnergy = new System.Windows.Forms.DataGridView();
-            this.clmTipWidthFactorID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmSpecificCuttingEnergyID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmSCEType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmSCEValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btnClose = new System.Windows.Forms.Button();
-            this.groupBox1.SuspendLayout();
+            this.grpGlossary.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdGlossary)).BeginInit();
             this.grpFormulas.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdFormulas)).BeginInit();
@@ -74,23 +74,23 @@ namespace Sawhorse
             ((System.ComponentModel.ISupportInitialize)(this.grdSpecificCuttingEnergy)).BeginInit();
             this.SuspendLayout();
             // 
-            // groupBox1
+            // grpGlossary
             // 
-            this.groupBox1.Controls.Add(this.grdGlossary);
-            this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox1.Location = new System.Drawing.Point(486, 318);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(286, 174);
-            this.groupBox1.TabIndex = 63;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Glossary:";
+            this.grpGlossary.Controls.Add(this.grdGlossary);
+            this.grpGlossary.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.grpGlossary.Location = new System.Drawing.Point(486, 318);
+            this.grpGlossary.Name = "grpGlossary";
+            this.grpGlossary.Size = new System.Drawing.Size(286, 174);
+            this.grpGlossary.TabIndex = 63;
+            this.grpGlossary.TabStop = false;
+            this.grpGlossary.Text = "Glossary:";
             // 
             // grdGlossary
             // 
             this.grdGlossary.BackgroundColor = System.Drawing.SystemColors.Window;
             this.grdGlossary.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdGlossary.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn3,
+            this.clmGlossaryID,
             this.clmGlossaryTerm});
             this.grdGlossary.Location = new System.Drawing.Point(6, 21);
             this.grdGlossary.MultiSelect = false;
@@ -105,13 +105,13 @@ namespace Sawhorse
             this.grdGlossary.Size = new System.Drawing.Size(274, 146);
             this.grdGlossary.TabIndex = 1;
             // 
-            // dataGridViewTextBoxColumn3
+            // clmGlossaryID
             // 
-            this.dataGridViewTextBoxColumn3.DataPropertyName = "ID";
-            this.dataGridViewTextBoxColumn3.HeaderText = "ID";
-            this.dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
-            this.dataGridViewTextBoxColumn3.ReadOnly = true;
-            this.dataGridViewTextBoxColumn3.Visible = false;
+            this.clmGlossaryID.DataPropertyName = "ID";
+            this.clmGlossaryID.HeaderText = "ID";
+            this.clmGlossaryID.Name = "clmGlossaryID";
+            this.clmGlossaryID.ReadOnly = true;
+            this.clmGlossaryID.Visible = false;
             // 
             // clmGlossaryTerm
             // 
@@ -139,7 +139,7 @@ namespace Sawhorse
             this.grdFormulas.BackgroundColor = System.Drawing.SystemColors.Window;
             this.grdFormulas.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdFormulas.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn2,
+            this.clmFormulaID,
             this.clmFormula,
             this.clmFormulaCircularSaw,
             this.clmFormulaBandSaw,
@@ -158,13 +158,13 @@ namespace Sawhorse
             this.grdFormulas.Size = new System.Drawing.Size(274, 277);
             this.grdFormulas.TabIndex = 1;
             // 
-            // dataGridViewTextBoxColumn2
+            // clmFormulaID
             // 
-            this.dataGridViewTextBoxColumn2.DataPropertyName = "ID";
-            this.dataGridViewTextBoxColumn2.HeaderText = "ID";
-            this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
-            this.dataGridViewTextBoxColumn2.ReadOnly = true;
-            this.dataGridViewTextBoxColumn2.Visible = false;
+            this.clmFormulaID.DataPropertyName = "ID";
+            this.clmFormulaID.HeaderText = "ID";
+            this.clmFormulaID.Name = "clmFormulaID";
+            this.clmFormulaID.ReadOnly = true;
+            this.clmFormulaID.Visible = false;
             // 
             // clmFormula
             // 
@@ -306,7 +306,7 @@ namespace Sawhorse
             // 
             // grpTables
             // 
-            this.grpTables.Controls.Add(this.label1);
+            this.grpTables.Controls.Add(this.lblSpecificGravity);
             this.grpTables.Controls.Add(this.grdSpecificGravity);
             this.grpTables.Controls.Add(this.lblSpecificCuttingEnergy);
             this.grpTables.Controls.Add(this.grdSpecificCuttingEnergy);
@@ -318,22 +318,22 @@ namespace Sawhorse
             this.grpTables.TabStop = false;
             this.grpTables.Text = "Tables:";
             // 
-            // label1
+            // lblSpecificGravity
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(3, 248);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(123, 16);
-            this.label1.TabIndex = 56;
-            this.label1.Text = "B - Specific Gravity:";
+            this.lblSpecificGravity.AutoSize = true;
+            this.lblSpecificGravity.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSpecificGravity.Location = new System.Drawing.Point(3, 248);
+            this.lblSpecificGravity.Name = "lblSpecificGravity";
+            this.lblSpecificGravity.Size = new System.Drawing.Size(123, 16);
+            this.lblSpecificGravity.TabIndex = 56;
+            this.lblSpecificGravity.Text = "B - Specific Gravity:";
             // 
             // grdSpecificGravity
             // 
             this.grdSpecificGravity.BackgroundColor = System.Drawing.SystemColors.Window;
             this.grdSpecificGravity.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdSpecificGravity.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn1,
+            this.clmSpecificGravityID,
             this.clmSpecificGravityType,
             this.clmSpecificGravityValue});
             this.grdSpecificGravity.Location = new System.Drawing.Point(6, 267);
@@ -349,13 +349,13 @@ namespace Sawhorse
             this.grdSpecificGravity.Size = new System.Drawing.Size(193, 210);
             this.grdSpecificGravity.TabIndex = 55;
             // 
-            // dataGridViewTextBoxColumn1
+            // clmSpecificGravityID
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "ID";
-            this.dataGridViewTextBoxColumn1.HeaderText = "ID";
-            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
-            this.dataGridViewTextBoxColumn1.ReadOnly = true;
-            this.dataGridViewTextBoxColumn1.Visible = false;
+            this.clmSpecificGravityID.DataPropertyName = "ID";
+            this.clmSpecificGravityID.HeaderText = "ID";
+            this.clmSpecificGravityID.Name = "clmSpecificGravityID";
+            this.clmSpecificGravityID.ReadOnly = true;
+            this.clmSpecificGravityID.Visible = false;
             // 
             // clmSpecificGravityType
             // 
@@ -392,7 +392,7 @@ namespace Sawhorse
             this.grdSpecificCuttingEnergy.BackgroundColor = System.Drawing.SystemColors.Window;
             this.grdSpecificCuttingEnergy.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdSpecificCuttingEnergy.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.clmTipWidthFactorID,
+            this.clmSpecificCuttingEnergyID,
             this.clmSCEType,
             this.clmSCEValue});
             this.grdSpecificCuttingEnergy.Location = new System.Drawing.Point(6, 37);
@@ -408,13 +408,13 @@ namespace Sawhorse
             this.grdSpecificCuttingEnergy.Size = new System.Drawing.Size(193, 208);
             this.grdSpecificCuttingEnergy.TabIndex = 52;
             // 
-            // clmTipWidthFactorID
+            // clmSpecificCuttingEnergyID
             // 
-            this.clmTipWidthFactorID.DataPropertyName = "ID";
-            this.clmTipWidthFactorID.HeaderText = "ID";
-            this.clmTipWidthFactorID.Name = "clmTipWidthFactorID";
-            this.clmTipWidthFactorID.ReadOnly = true;
-            this.clmTipWidthFactorID.Visible = false;
+            this.clmSpecificCuttingEnergyID.DataPropertyName = "ID";
+            this.clmSpecificCuttingEnergyID.HeaderText = "ID";
+            this.clmSpecificCuttingEnergyID.Name = "clmSpecificCuttingEnergyID";
+            this.clmSpecificCuttingEnergyID.ReadOnly = true;
+            this.clmSpecificCuttingEnergyID.Visible = false;
             // 
             // clmSCEType
             // 
@@ -453,7 +453,7 @@ namespace Sawhorse
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 532);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.grpGlossary);
             this.Controls.Add(this.grpFormulas);
             this.Controls.Add(this.grpValues);
             this.Controls.Add(this.grpTables);
@@ -465,7 +465,7 @@ namespace Sawhorse
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Bandsaw Formulas";
             this.Load += new System.EventHandler(this.BandSawFormulas_Load);
-            this.groupBox1.ResumeLayout(false);
+            this.grpGlossary.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdGlossary)).EndInit();
             this.grpFormulas.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grdFormulas)).EndInit();
@@ -481,24 +481,24 @@ namespace Sawhorse
 
         #endregion
 
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox grpGlossary;
         private System.Windows.Forms.DataGridView grdGlossary;
         private System.Windows.Forms.GroupBox grpFormulas;
         private System.Windows.Forms.DataGridView grdFormulas;
         private System.Windows.Forms.GroupBox grpValues;
         private System.Windows.Forms.DataGridView grdValues;
         private System.Windows.Forms.GroupBox grpTables;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblSpecificGravity;
         private System.Windows.Forms.DataGridView grdSpecificGravity;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clmSpecificGravityID;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmSpecificGravityType;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmSpecificGravityValue;
         private System.Windows.Forms.Label lblSpecificCuttingEnergy;
         private System.Windows.Forms.DataGridView grdSpecificCuttingEnergy;
         private System.Windows.Forms.Button btnClose;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clmGlossaryID;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmGlossaryTerm;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clmFormulaID;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmFormula;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmFormulaCircularSaw;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmFormulaBandSaw;
@@ -511,7 +511,7 @@ namespace Sawhorse
         private System.Windows.Forms.DataGridViewTextBoxColumn clmBandSaw;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmCircularOrder;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmBandOrder;
-        private System.Windows.Forms.DataGridViewTextBoxColumn clmTipWidthFactorID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn clmSpecificCuttingEnergyID;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmSCEType;
         private System.Windows.Forms.DataGridViewTextBoxColumn clmSCEValue;
     }

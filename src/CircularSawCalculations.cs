@@ -32,7 +32,7 @@ namespace Sawhorse
             InitializeComponent();
         }
 
-        private void btnClose_Click_1(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -78,7 +78,7 @@ namespace Sawhorse
         private DataGridViewTextBoxColumn clmRimSpeed;
         private DataGridViewTextBoxColumn clmGulletFeedIndex;
         private DataGridViewTextBoxColumn clmAreaBelow;
-        private DataGridViewTextBoxColumn noteDataGridViewTextBoxColumn;
+        private DataGridViewTextBoxColumn clmNote;
         private Button btnPrint;
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace Sawhorse
             this.clmRimSpeed = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmGulletFeedIndex = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.clmAreaBelow = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.noteDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.clmNote = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mnuDelete = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mnuItemDelete = new System.Windows.Forms.ToolStripMenuItem();
             this.bsCircularSawHorsePowerCalculations = new System.Windows.Forms.BindingSource(this.components);
@@ -643,7 +643,7 @@ namespace Sawhorse
             this.btnClose.TabIndex = 49;
             this.btnClose.Text = "Close";
             this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click_1);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             this.btnClose.MouseLeave += new System.EventHandler(this.btnClose_MouseLeave);
             this.btnClose.MouseHover += new System.EventHandler(this.btnClose_MouseHover);
             // 
@@ -691,7 +691,7 @@ namespace Sawhorse
             this.clmRimSpeed,
             this.clmGulletFeedIndex,
             this.clmAreaBelow,
-            this.noteDataGridViewTextBoxColumn});
+            this.clmNote});
             this.datCircularSawCalculations.ContextMenuStrip = this.mnuDelete;
             this.datCircularSawCalculations.DataBindings.Add(new System.Windows.Forms.Binding("AutoGenerateColumns", global::Sawhorse.Properties.Settings.Default, "AutoGenerateColumns", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.datCircularSawCalculations.DataSource = this.bsCircularSawHorsePowerCalculations;
@@ -994,16 +994,16 @@ namespace Sawhorse
             this.clmAreaBelow.Visible = false;
             this.clmAreaBelow.Width = 55;
             // 
-            // noteDataGridViewTextBoxColumn
+            // clmNote
             // 
-            this.noteDataGridViewTextBoxColumn.DataPropertyName = "Note";
+            this.clmNote.DataPropertyName = "Note";
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
-            this.noteDataGridViewTextBoxColumn.DefaultCellStyle = dataGridViewCellStyle22;
-            this.noteDataGridViewTextBoxColumn.FillWeight = 200F;
-            this.noteDataGridViewTextBoxColumn.HeaderText = "Note";
-            this.noteDataGridViewTextBoxColumn.Name = "noteDataGridViewTextBoxColumn";
-            this.noteDataGridViewTextBoxColumn.ReadOnly = true;
-            this.noteDataGridViewTextBoxColumn.Width = 200;
+            this.clmNote.DefaultCellStyle = dataGridViewCellStyle22;
+            this.clmNote.FillWeight = 200F;
+            this.clmNote.HeaderText = "Note";
+            this.clmNote.Name = "clmNote";
+            this.clmNote.ReadOnly = true;
+            this.clmNote.Width = 200;
             // 
             // mnuDelete
             // 

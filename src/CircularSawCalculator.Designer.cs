@@ -487,7 +487,7 @@ namespace Sawhorse
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Circular Saw Horsepower Calculator";
-            this.Load += new System.EventHandler(this.frmCircularSawCalculator_Load);
+            this.Load += new System.EventHandler(this.CircularSawCalculator_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bsCircularSawHorsePower)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -70,7 +70,7 @@ namespace Sawhorse
             }
         }
 
-        private void frmCircularSawCalculator_Load(object sender, EventArgs e)
+        private void CircularSawCalculator_Load(object sender, EventArgs e)
         {
 
         }
