@@ -174,61 +174,61 @@ namespace Sawhorse {
             // Each hover handler writes a hint into lblStatus, and the matching leave handler
             // resets it to an empty string.
             try {
-                lblStatus.Text = "Click to edit selected band saw calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BAND_SAW_EDIT;
             } catch { }
         }
 
         private void btnEdit_MouseLeave(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             } catch { }
         }
 
         private void btnAdd_MouseHover(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "Click to add new band saw calculation based on selected calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BAND_SAW_ADD;
             } catch { }
         }
 
         private void btnAdd_MouseLeave(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             } catch { }
         }
 
         private void btnNew_MouseHover(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "Click to create new blank band saw calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BAND_SAW_NEW;
             } catch { }
         }
 
         private void btnNew_MouseLeave(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             } catch { }
         }
 
         private void datBandSawCalculations_MouseHover(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "Click record to select band saw calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BAND_SAW_SELECT;
             } catch { }
         }
 
         private void datBandSawCalculations_MouseLeave(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             } catch { }
         }
 
         private void btnClose_MouseHover(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "Click to close windows.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_CLOSE;
             } catch { }
         }
 
         private void btnClose_MouseLeave(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             } catch { }
         }
 
@@ -258,13 +258,13 @@ namespace Sawhorse {
 
         private void btnPrint_MouseHover(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "Click to print selecte calculations. Maximum 4 selected calculations allowed.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_PRINT_CALCULATIONS;
             } catch { }
         }
 
         private void btnPrint_MouseLeave(object sender, EventArgs e) {
             try {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             } catch { }
         }
         #endregion

@@ -181,7 +181,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "Click to create new blank circular saw calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_CIRC_SAW_NEW;
             }
             catch { }
         }
@@ -190,7 +190,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             }
             catch { }
         }
@@ -199,7 +199,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "Click to add new circular saw calculation based on selected calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_CIRC_SAW_ADD;
             }
             catch { }
         }
@@ -208,7 +208,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             }
             catch { }
         }
@@ -217,7 +217,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "Click to edit selected circular saw calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_CIRC_SAW_EDIT;
             }
             catch { }
         }
@@ -226,7 +226,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             }
             catch { }
         }
@@ -235,7 +235,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "Click record to select circular saw calculation.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_CIRC_SAW_SELECT;
             }
             catch { }
         }
@@ -244,7 +244,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             }
             catch { }
         }
@@ -253,7 +253,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "Click to close windows.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_CLOSE;
             }
             catch { }
         }
@@ -262,7 +262,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             }
             catch { }
         }
@@ -297,7 +297,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "Click to print selecte calculations. Maximum 4 selected calculations allowed.";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_PRINT_CALCULATIONS;
             }
             catch { }
         }
@@ -306,7 +306,7 @@ namespace Sawhorse
         {
             try
             {
-                lblStatus.Text = "";
+                lblStatus.Text = Utility.STATUS_STRINGS.c_BLANK;
             }
             catch { }
         }
