@@ -145,7 +145,7 @@ namespace Sawhorse.Tests
                 TestDatabase.SaveDaysAgo(TestDatabase.Circular(), day);
             using (CircularSawCalculations form = new CircularSawCalculations())
                 CheckList(form, "datCircularSawCalculations",
-                    () => ((CircularSawHorsePowerList)((DataGridView)form.Controls.Find("datCircularSawCalculations", true)[0]).DataSource).PrintCount());
+                    () => ((CircularSawHorsePowerList)Find<DataGridView>(form, "datCircularSawCalculations").DataSource).PrintCount());
         }
 
         [Fact]
@@ -155,7 +155,7 @@ namespace Sawhorse.Tests
                 TestDatabase.SaveDaysAgo(TestDatabase.Band(), day);
             using (BandsawCalculations form = new BandsawCalculations())
                 CheckList(form, "datBandSawCalculations",
-                    () => ((BandSawHorsePowerList)((DataGridView)form.Controls.Find("datBandSawCalculations", true)[0]).DataSource).PrintCount());
+                    () => ((BandSawHorsePowerList)Find<DataGridView>(form, "datBandSawCalculations").DataSource).PrintCount());
         }
 
         /// <summary>
